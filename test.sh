@@ -1,0 +1,8 @@
+#!/usr/bin/env bash
+# Builds everything and runs all tests (Windows Forms tests need a display: xvfb-run gives one).
+set -e
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+dotnet build Ixdenex.sln -nologo -v q
+runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: *//')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+xvfb-run -a -s "-screen 0 1440x900x24" mono "$runner" tests/Ixdenex.Tests/bin/Debug/net48/Ixdenex.Tests.dll -parallel none "$@"
