@@ -113,6 +113,10 @@ namespace Ixdenex.app.UserControls
         /// 管理员数目
         /// </summary>
         public static int Admin_Count=0;
+        public enum DevLoginAuthority
+        {
+            Administrator = 0
+        }
         #endregion
 
         #region 设备类型
