@@ -21,6 +21,7 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Linq;
 using Ixdenex.app.Configuration;
+using Ixdenex.app.Forms;
 using Ixdenex.app.Enlang;
 using Ixdenex.app.Service;
 using Ixdenex.app.SettingForm;

@@ -1,7 +1,4 @@
 using System;
-using Ixdenex.bas.Core.Core;
-using Ixdenex.bas.Core.Device;
-using Ixdenex.bas.Underly;
 using Ixdenex.gui;
 namespace Ixdenex.app.Service
 {
@@ -25,6 +22,10 @@ namespace Ixdenex.app.Service
         /// 设置是否显示激活状态
         /// </summary>
         bool IsShowCurrent { get; set; }
+        /// <summary>
+        /// 判定本界面是否被选中
+        /// </summary>
+        bool IsSelected { get; set; }
         /// <summary>
         /// 产生激活状态改变时的响应
         /// </summary>

@@ -5,10 +5,8 @@ using System.Text;
 using System.Windows.Forms;
 using Ixdenex.gui;
 using Ixdenex.app.View.SimpleView;
-using Ixdenex.app.ADO;
 using Ixdenex.app.UserControls;
 using Ixdenex.gui.UserControls;
-using Ixdenex.app.Common;
 
 namespace Ixdenex.app.SettingForm
 {

@@ -13,7 +13,7 @@ using Ixdenex.bas.Helper;
 using Ixdenex.gui.UserControls;
 using System;
 using System.Windows.Forms;
-using Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.Protocal;
 using Ixdenex.app.View.SimpleView;
 using System.Globalization;
 using System.Resources;

@@ -4,9 +4,7 @@ using System.Resources;
 using System.Runtime.InteropServices;
 using System.Text;
 using Ixdenex.bas.Core;
-using Ixdenex.gui.Tools;
 using Ixdenex.app.View.SimpleView;
-using Ixdenex.gui.Tools.HalfDuplexHints;
 
 namespace Ixdenex.app.UserControls
 {

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Ixdenex.app.View.SimpleView;
 using Ixdenex.bas;
 using Ixdenex.bas.Core;
-using Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.Protocal;
 using Ixdenex.bas.Manager;
 using Ixdenex.gui.UserControls;
 using System.Drawing;

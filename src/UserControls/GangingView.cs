@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Ixdenex.gui.Basal;
-using Ixdenex.gui.LanguagePack;
 using Ixdenex.gui.UserControls;
 
 namespace Ixdenex.app.UserControls

@@ -4,13 +4,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using Ixdenex.app.View.SimpleView;
 using Ixdenex.bas.Core;
-using Ixdenex.bas.Core.USB;
 using Ixdenex.bas.Manager;
 using Ixdenex.gui.Lib;
 using Ixdenex.gui.UserControls;
 using static Ixdenex.app.UserControls.UserControlBaseBackground;
 using Ixdenex.app.Properties;
-using Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.Protocal;
 using static Ixdenex.app.View.SimpleView.CompSetView;
 
 namespace Ixdenex.app.UserControls

@@ -10,7 +10,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Ixdenex.gui.Tools;
 
 namespace Ixdenex.app.UserControls
 {

@@ -18,13 +18,7 @@ using System.Text;
 using System.Globalization;
 using System.Windows.Forms;
 using Ixdenex.gui.UserControls;
-using Ixdenex.app.Protocols;
 using Ixdenex.app.View.SimpleView;
-using Ixdenex.app.Widget;
-using Ixdenex.bas.Tools;
-using Ixdenex.gui.JsonModel;
-using Ixdenex.gui.PopupController;
-using Ixdenex.gui.Tools;
 
 namespace Ixdenex.app.UserControls
 {

@@ -13,12 +13,6 @@ using Ixdenex.app.View.SimpleView;
 using Ixdenex.gui.UserControls;
 using System.Globalization;
 
-using Ixdenex.app.Protocols;
-using Ixdenex.app.Widget;
-using Ixdenex.bas.Tools;
-using Ixdenex.gui.JsonModel;
-using Ixdenex.gui.PopupController;
-using Ixdenex.gui.Tools;
 
 namespace Ixdenex.app.UserControls
 {

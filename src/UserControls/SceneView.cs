@@ -22,8 +22,6 @@ using Ixdenex.app.View.SimpleView;
 using System.Drawing.Imaging;
 using Ixdenex.gui.UserControls;
 using Ixdenex.gui.DspParams;
-using Ixdenex.gui.BaseController;
-using Ixdenex.bas.Core.IO;
 
 namespace Ixdenex.app.UserControls
 {

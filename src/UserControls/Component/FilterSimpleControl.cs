@@ -30,7 +30,7 @@ namespace Ixdenex.app.UserControls.Component
             }
         }
 
-        private DspParams.Filter filterParam;
+        private Ixdenex.bas.DspParams.Filter filterParam;
 
         public Ixdenex.bas.DspParams.Filter FilterParam
         {

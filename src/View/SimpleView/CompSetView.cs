@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.Globalization;
 using System.ComponentModel;
 using Ixdenex.bas.Core;
-using Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.Protocal;
 using Ixdenex.bas.DspParams;
 using Ixdenex.bas.Manager;
 using Ixdenex.bas.NetData;
@@ -17,13 +17,8 @@ using Ixdenex.app.UserControls;
 using System.Drawing.Drawing2D;
 using Ixdenex.gui.Lib;
 using System.Drawing;
-using Ixdenex.app.UserControls.FileStorage;
 using System.Resources;
-using Ixdenex.gui.UserControls.ScaleVal;
-using Ixdenex.app.View.OuterView;
 using Ixdenex.app.Properties;
-using Ixdenex.bas.Manager.LangControl;
-using Ixdenex.bas.Manager.StateEventManager;
 
 namespace Ixdenex.app.View.SimpleView
 {
@@ -36,8 +31,8 @@ namespace Ixdenex.app.View.SimpleView
         private List<TextBox> _textBoxes;
         private List<PictureBox> _pictureBoxes;
         private List<LevelTrackBar> levelTrackBars;
-        private float _LocationX = (float)82 / (float)Ixdenex.app.View.BaseView.ContentFormWidth;
-        private float _width = (float)685 / (float)Ixdenex.app.View.BaseView.ContentFormWidth;
+        private float _LocationX = (float)82 / (float)BaseView.ContentFormWidth;
+        private float _width = (float)685 / (float)BaseView.ContentFormWidth;
         private CompressViewData _compViewData;
 
         public CompressViewData CompViewData
@@ -102,7 +97,7 @@ namespace Ixdenex.app.View.SimpleView
 
             Init();
             InitCrtlLoaction();
-            ChangeLanguage(Ixdenex.app.View.BaseView.g_rs_man, Ixdenex.app.View.BaseView.g_cul);
+            ChangeLanguage(BaseView.g_rs_man, BaseView.g_cul);
             InitEventHeader();
             InOrOut = gui.EViewType.IN;//指定 压缩部分为输入页面
         }
@@ -285,11 +280,11 @@ namespace Ixdenex.app.View.SimpleView
                 checkedButton_bypass.Value = CompViewData.ComParam.Bypass;
                 if (!CompViewData.ComParam.Bypass.Value)
                 {
-                    checkedButton_bypass.MyText = Ixdenex.app.View.BaseView.g_rs_man.GetString("CompressView_ByPass_Checked", Ixdenex.app.View.BaseView.g_cul);
+                    checkedButton_bypass.MyText = BaseView.g_rs_man.GetString("CompressView_ByPass_Checked", BaseView.g_cul);
                 }
                 else
                 {
-                    checkedButton_bypass.MyText = Ixdenex.app.View.BaseView.g_rs_man.GetString("CompressView_ByPass_UnChecked", Ixdenex.app.View.BaseView.g_cul);
+                    checkedButton_bypass.MyText = BaseView.g_rs_man.GetString("CompressView_ByPass_UnChecked", BaseView.g_cul);
                 }
                 myTextBox_ThresHold.Text = (float.Parse(CompViewData.ComParam.CThresHold.Value.ToString()) / 100).ToString("f1");
                 myTextBox_Ratio.Text = (float.Parse(CompViewData.ComParam.CRatio.Value.ToString()) / 100).ToString("f1");
@@ -400,11 +395,11 @@ namespace Ixdenex.app.View.SimpleView
         {
             if (!CompViewData.ComParam.Bypass.Value)
             {
-                checkedButton_bypass.MyText = Ixdenex.app.View.BaseView.g_rs_man.GetString("CompressView_ByPass_Checked", Ixdenex.app.View.BaseView.g_cul);
+                checkedButton_bypass.MyText = BaseView.g_rs_man.GetString("CompressView_ByPass_Checked", BaseView.g_cul);
             }
             else
             {
-                checkedButton_bypass.MyText = Ixdenex.app.View.BaseView.g_rs_man.GetString("CompressView_ByPass_UnChecked", Ixdenex.app.View.BaseView.g_cul);
+                checkedButton_bypass.MyText = BaseView.g_rs_man.GetString("CompressView_ByPass_UnChecked", BaseView.g_cul);
             }
             if (sender != null)
             {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
-using Ixdenex.bas.Types;
 using Ixdenex.bas.DspParams;
 using Ixdenex.gui.UserControls;
 using System.Resources;
@@ -13,8 +12,9 @@ using Ixdenex.app.UserControls;
 using Ixdenex.bas.Manager;
 using Ixdenex.gui;
 using Ixdenex.bas.Core;
-using Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.Protocal;
 using Ixdenex.bas.NetData;
+using static Ixdenex.app.UserControls.BaseConfigView;
 namespace Ixdenex.app.View.SimpleView
 {
     /// <summary>
@@ -762,11 +762,11 @@ namespace Ixdenex.app.View.SimpleView
             TextBox textbox = sender as TextBox;
             if (textbox.Name == myTextBox_Decay.Name || textbox.Name == myTextBox_Attack.Name)
             {
-                BaseView.GetNumberFormat2(sender, e);//2位小数输入
+                GetNumberFormat2(sender, e);//2位小数输入
             }
             else
             {
-                BaseView.GetNumberFormat(sender, e);//1位小数输入
+                GetNumberFormat(sender, e);//1位小数输入
             }
             if (e.KeyChar == 13)
             {

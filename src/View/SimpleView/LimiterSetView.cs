@@ -13,7 +13,7 @@ using Ixdenex.app.UserControls;
 using Ixdenex.app.View.SimpleView;
 using Ixdenex.bas;
 using Ixdenex.bas.Core;
-using Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.Protocal;
 using Ixdenex.bas.DspParams;
 using Ixdenex.bas.Manager;
 using Ixdenex.bas.NetData;

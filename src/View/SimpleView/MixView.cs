@@ -8,11 +8,13 @@ using System.Globalization;
 using Ixdenex.app.UserControls;
 using System.Resources;
 using Ixdenex.bas.Core;
-using Ixdenex.bas.Core.Protocal;
+using static Ixdenex.bas.Core.Protocal;
 using Ixdenex.bas.Manager;
 using System.ComponentModel;
 using System.Xml.Linq;
 using Ixdenex.bas.NetData;
+using static Ixdenex.app.UserControls.CtrlBase;
+using static Ixdenex.app.UserControls.BaseConfigView;
 
 namespace Ixdenex.app.View.SimpleView
 {

@@ -13,7 +13,9 @@ using Ixdenex.bas.Core;
 using Ixdenex.bas.Manager;
 using Ixdenex.gui;
 using Ixdenex.bas.NetData;
-using Ixdenex.bas.Core.Protocal;
+using static Ixdenex.app.UserControls.CtrlBase;
+using static Ixdenex.app.UserControls.BaseConfigView;
+using static Ixdenex.bas.Core.Protocal;
 
 namespace Ixdenex.app.View.SimpleView
 {
@@ -391,9 +393,9 @@ namespace Ixdenex.app.View.SimpleView
                 _eqViewData.EqParam.EQFilter[i].SubType.PropertyChanged += SubValue_Changed;
             }
             if (_eqViewData.EqParam.ByPassAll.Value)
-                ((CheckedButton)this.checkedButton_ByPassAll).MyText = Ixdenex.app.BaseView.g_rs_man.GetString("PEQ_View_All", g_cul);
+                ((CheckedButton)this.checkedButton_ByPassAll).MyText = BaseView.g_rs_man.GetString("PEQ_View_All", g_cul);
             else
-                ((CheckedButton)this.checkedButton_ByPassAll).MyText = Ixdenex.app.BaseView.g_rs_man.GetString("CompressView_ByPass_UnChecked", g_cul);
+                ((CheckedButton)this.checkedButton_ByPassAll).MyText = BaseView.g_rs_man.GetString("CompressView_ByPass_UnChecked", g_cul);
             this.txt_Freq.Text = ((double)_eqViewData.EqParam.EQFilter[peqDiagram_in.CurrentEQIndex].Freq.Value / 10).ToString("f1");
             this.txt_gain.Text = ((double)_eqViewData.EqParam.EQFilter[peqDiagram_in.CurrentEQIndex].Gain.Value / 10).ToString("f1");
             this.txt_oct.Text = ((double)_eqViewData.EqParam.EQFilter[peqDiagram_in.CurrentEQIndex].QValue.Value / 100).ToString("f2");
@@ -411,9 +413,9 @@ namespace Ixdenex.app.View.SimpleView
         {
             BangData(PropertyChanged_index(sender));
             if (_eqViewData.EqParam.ByPassAll.Value)
-                ((CheckedButton)this.checkedButton_ByPassAll).MyText = Ixdenex.app.BaseView.g_rs_man.GetString("PEQ_View_All", g_cul);
+                ((CheckedButton)this.checkedButton_ByPassAll).MyText = BaseView.g_rs_man.GetString("PEQ_View_All", g_cul);
             else
-                ((CheckedButton)this.checkedButton_ByPassAll).MyText = Ixdenex.app.BaseView.g_rs_man.GetString("CompressView_ByPass_UnChecked", g_cul);
+                ((CheckedButton)this.checkedButton_ByPassAll).MyText = BaseView.g_rs_man.GetString("CompressView_ByPass_UnChecked", g_cul);
         }
 
         private void FlattenAll_PropertyChanged(object sender, PropertyChangedEventArgs e)

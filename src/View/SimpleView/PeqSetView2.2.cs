@@ -2,10 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Ixdenex.gui.UserControls;
 using Ixdenex.gui;
-using Ixdenex.app.IO;
 using Ixdenex.bas;
-using Ixdenex.gui.Util;
-using Ixdenex.gui.Communication;
 
 namespace Ixdenex.app.View.SimpleView
 {
