@@ -1,0 +1,7 @@
+namespace Ixdenex.bas.DspParams
+{
+    /// <summary>The ducker.</summary>
+    public class Ducker : BaseParam
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Ixdenex.bas.Manager
+{
+    public static partial class DevManager
+    {
+        public static Vertex CurrentVertex { get; } = new Vertex();
+    }
+}
