@@ -15,9 +15,9 @@ namespace Ixdenex.bas.Manager
     /// of its command code with the payload (without the frame header) in e.USBMsg.Payload; DSP,
     /// heartbeat and gang replies are parsed here and passed as the sender. Events are raised on
     /// the UI thread when a Windows Forms thread has called in, otherwise on the receive thread.
-    /// After an accepted connect a heartbeat goes to the device every second; each unanswered one
-    /// counts in keyValuePairs_OnlineSendDataCount, and at MaxMissedHeartPacks the device is
-    /// marked offline.
+    /// An accepted connect marks the device online; then a heartbeat goes to it every second. Each
+    /// unanswered one counts in keyValuePairs_OnlineSendDataCount (a reply clears the count), and
+    /// at MaxMissedHeartPacks the device is marked offline and the heartbeat stops.
     /// </summary>
     public static partial class DevManager
     {
@@ -195,9 +195,9 @@ namespace Ixdenex.bas.Manager
                 case CmdCode.HeartPack:
                     Protocal.DevStateCmdData state = new Protocal.DevStateCmdData();
                     state.ParesStruct(payload);
-                    if (CurrentIp != null)
+                    if (CurrentIp != null && keyValuePairs_OnlineSendDataCount.ContainsKey(CurrentIp.ToString()))
                     {
-                        SetOnline(CurrentIp.ToString());
+                        keyValuePairs_OnlineSendDataCount[CurrentIp.ToString()] = 0;
                     }
                     Raise(HeartPackEvent, state, payload);
                     break;
