@@ -12,7 +12,8 @@ namespace Ixdenex.bas.Core
     /// The network transport: one UDP socket on LocalPort (any local address), opened on first
     /// use. Commands go to DevicePort of DeviceAddress, or of the device's own address when
     /// DeviceAddress is empty; searches go to DeviceSearchAddress. A receive thread hands every
-    /// datagram to DevManager. All four values are appSettings of the program's config.
+    /// datagram to DevManager. The four values are appSettings of the program's config file,
+    /// read from the file when the socket opens (so a file written after start-up counts).
     /// </summary>
     public class UDP
     {
@@ -23,15 +24,21 @@ namespace Ixdenex.bas.Core
 
         private static readonly object sync = new object();
         private static UdpClient client;
+        private static string deviceAddress;
+        private static string searchAddress;
+        private static int devicePort;
 
         /// <summary>
         /// Sends a frame to the device at deviceIp (DeviceAddress overrides it).
         /// </summary>
         internal static void SendToDevice(byte[] frame, IPAddress deviceIp)
         {
-            string address = ConfigurationManager.AppSettings["DeviceAddress"];
-            IPAddress target = string.IsNullOrEmpty(address) ? deviceIp : IPAddress.Parse(address);
-            Send(frame, new IPEndPoint(target, DevicePort));
+            lock (sync)
+            {
+                Open();
+                IPAddress target = string.IsNullOrEmpty(deviceAddress) ? deviceIp : IPAddress.Parse(deviceAddress);
+                client.Send(frame, frame.Length, new IPEndPoint(target, devicePort));
+            }
         }
 
         /// <summary>
@@ -39,30 +46,31 @@ namespace Ixdenex.bas.Core
         /// </summary>
         internal static void SendSearch(byte[] frame)
         {
-            Send(frame, new IPEndPoint(IPAddress.Parse(ConfigurationManager.AppSettings["DeviceSearchAddress"]), DevicePort));
-        }
-
-        private static int DevicePort
-        {
-            get { return int.Parse(ConfigurationManager.AppSettings["DevicePort"]); }
-        }
-
-        private static void Send(byte[] frame, IPEndPoint target)
-        {
             lock (sync)
             {
-                if (client == null)
-                {
-                    int localPort = int.Parse(ConfigurationManager.AppSettings["LocalPort"]);
-                    client = new UdpClient(new IPEndPoint(IPAddress.Any, localPort));
-                    client.EnableBroadcast = true;
-                    Thread thread = new Thread(ReceiveLoop);
-                    thread.IsBackground = true;
-                    thread.Name = "UDP receive";
-                    thread.Start(client);
-                }
-                client.Send(frame, frame.Length, target);
+                Open();
+                client.Send(frame, frame.Length, new IPEndPoint(IPAddress.Parse(searchAddress), devicePort));
             }
+        }
+
+        private static void Open()
+        {
+            if (client != null)
+            {
+                return;
+            }
+            ExeConfigurationFileMap map = new ExeConfigurationFileMap();
+            map.ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+            KeyValueConfigurationCollection settings = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None).AppSettings.Settings;
+            deviceAddress = settings["DeviceAddress"].Value;
+            searchAddress = settings["DeviceSearchAddress"].Value;
+            devicePort = int.Parse(settings["DevicePort"].Value);
+            client = new UdpClient(new IPEndPoint(IPAddress.Any, int.Parse(settings["LocalPort"].Value)));
+            client.EnableBroadcast = true;
+            Thread thread = new Thread(ReceiveLoop);
+            thread.IsBackground = true;
+            thread.Name = "UDP receive";
+            thread.Start(client);
         }
 
         private static void ReceiveLoop(object state)

@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
 using System.Text;
 using Ixdenex.bas.Core;
 using Ixdenex.bas.Manager;
@@ -15,8 +16,9 @@ using static Ixdenex.bas.Core.Protocal;
 namespace Ixdenex.Tests
 {
     /// <summary>
-    /// Starts the device stand-in on the loopback port the test config names for the device
-    /// (DevicePort, kept apart from the program's shipped 50000) and stops it after.
+    /// Starts the device stand-in on a free loopback port, writes that port into the test
+    /// config's link settings (read when the link opens) and stops the stand-in after. One
+    /// stand-in serves every class of the "Device stand-in" collection.
     /// </summary>
     public sealed class StandInFixture : IDisposable
     {
@@ -24,14 +26,23 @@ namespace Ixdenex.Tests
 
         public StandInFixture()
         {
+            int port = FreePort();
+            Configuration config = ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap
+            {
+                ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile,
+            }, ConfigurationUserLevel.None);
+            config.AppSettings.Settings["DevicePort"].Value = port.ToString();
+            config.AppSettings.Settings["UsbHidDevice"].Value = "127.0.0.1:" + port;
+            config.Save();
+
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DeviceStandIn.exe");
-            process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --port " + ConfigurationManager.AppSettings["DevicePort"] +
+            process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --port " + port +
                 " --name TestDSP --mac 0A:1B:2C:3D:4E:5F --type 1 --account admin:1234:0 --account op:5678:1")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
             });
-            process.StandardOutput.ReadLine();
+            Assert.StartsWith("DeviceStandIn listening", process.StandardOutput.ReadLine());
         }
 
         public void Dispose()
@@ -40,11 +51,25 @@ namespace Ixdenex.Tests
             process.WaitForExit();
             process.Dispose();
         }
+
+        private static int FreePort()
+        {
+            using (UdpClient probe = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+            {
+                return ((IPEndPoint)probe.Client.LocalEndPoint).Port;
+            }
+        }
     }
 
+    [CollectionDefinition("Device stand-in")]
+    public class StandInCollection : ICollectionFixture<StandInFixture>
+    {
+    }
+
+    [Collection("Device stand-in")]
     public class DeviceLinkTests : IClassFixture<StandInFixture>
     {
-        public DeviceLinkTests(StandInFixture standIn)
+        public DeviceLinkTests()
         {
             DevManager.CtType = DevManager.ConnectType.NetConnect;
             DevManager.CurrentIp = IPAddress.Loopback;
