@@ -4,9 +4,7 @@ using System.Resources;
 using System.Runtime.InteropServices;
 using System.Text;
 using Ixdenex.bas.Core;
-using Ixdenex.gui.Tools;
 using Ixdenex.app.View.SimpleView;
-using Ixdenex.gui.Tools.HalfDuplexHints;
 
 namespace Ixdenex.app.UserControls
 {
@@ -113,6 +111,10 @@ namespace Ixdenex.app.UserControls
         /// 管理员数目
         /// </summary>
         public static int Admin_Count=0;
+        public enum DevLoginAuthority
+        {
+            Administrator = 0
+        }
         #endregion
 
         #region 设备类型
