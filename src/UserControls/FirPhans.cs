@@ -177,7 +177,7 @@ namespace Ixdenex.app.UserControls
         }
 
         /// <summary>
-        /// 展开相位的纵轴刻度：按数据范围取180度的整数倍
+        /// 展开相位的纵轴刻度：按数据范围取180度整数倍的间隔，最多约8格
         /// </summary>
         private float[] UnwrappedMarks(float[] values, float[] wrappedMarks)
         {
@@ -191,9 +191,9 @@ namespace Ixdenex.app.UserControls
                     max = Math.Max(max, values[i]);
                 }
             }
-            float low = (float)Math.Floor(min / 180f) * 180f;
-            float high = (float)Math.Ceiling(max / 180f) * 180f;
-            float step = 180f * (float)Math.Ceiling((high - low) / 180f / 8f);
+            float step = 180f * (float)Math.Ceiling((Math.Ceiling(max / 180f) - Math.Floor(min / 180f)) / 8f);
+            float low = (float)Math.Floor(min / step) * step;
+            float high = (float)Math.Ceiling(max / step) * step;
             List<float> result = new List<float>();
             for (float v = low; v <= high; v += step)
             {
