@@ -12,6 +12,11 @@ namespace Ixdenex.gui.UserControls
 
         private int minSize;
 
+        public SplitContainerEx()
+        {
+            SplitterMoved += SplitContainerEx_SplitterMoved;
+        }
+
         /// <summary>The panel that may be collapsed; None keeps both panels.</summary>
         public SplitterPanelEnum CollpasePanel { get; set; }
 
@@ -35,14 +40,12 @@ namespace Ixdenex.gui.UserControls
             return distance + SplitterWidth < length;
         }
 
-        protected override void OnSplitterMoved(SplitterEventArgs e)
+        private void SplitContainerEx_SplitterMoved(object sender, SplitterEventArgs e)
         {
             if (SplitterDistance < minSize && CanHold(minSize))
             {
                 SplitterDistance = minSize;
-                return;
             }
-            base.OnSplitterMoved(e);
         }
     }
 }
