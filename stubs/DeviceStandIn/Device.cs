@@ -424,11 +424,25 @@ namespace DeviceStandIn
 
         /// <summary>
         /// A request (Index_ID 0) is answered by 52 packets of 40 bytes: the output's 512
-        /// coefficients as little-endian 8.24 values, zero-padded.
+        /// coefficients as little-endian 8.24 values, zero-padded. A packet from the PC
+        /// (Index_ID 2) writes its 40 bytes at PackIndex × 40 and gets no answer.
         /// </summary>
         private void FirRead(byte[] payload, List<byte[]> replies)
         {
             Protocal.FirParamterResponse request = (Protocal.FirParamterResponse)DataPack.ToStruct(payload, typeof(Protocal.FirParamterResponse));
+            // FIR write (issue G2, XOVERView.EventHandler_DownLoadFir).
+            if (request.Index_ID == 2 && request.OutChn < outputs)
+            {
+                for (int k = 0; k + 4 <= request.FirData.Length; k += 4)
+                {
+                    int tap = (request.PackIndex * FirPackBytes + k) / 4;
+                    if (tap < FirTaps)
+                    {
+                        fir[request.OutChn][tap] = BitConverter.ToInt32(request.FirData, k);
+                    }
+                }
+                return;
+            }
             if (request.Index_ID != 0 || request.OutChn >= outputs)
             {
                 return;
