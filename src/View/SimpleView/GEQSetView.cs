@@ -94,9 +94,9 @@ namespace Ixdenex.app.View.SimpleView
 
                 Label lbl_value = new Label();
                 lbl_value.Name = "lbl_gain" + i.ToString();
-                lbl_value.Font = new Font(_FontStyle, 7F);
-                lbl_value.Location = new Point(x - 4, 62);
-                lbl_value.Size = new Size(28, 14);
+                lbl_value.Font = new Font(_FontStyle, 6F);
+                lbl_value.Location = new Point(x - 2, 62);
+                lbl_value.Size = new Size(24, 14);
                 lbl_value.Text = "0.0";
                 lbl_value.TextAlign = ContentAlignment.MiddleCenter;
                 lbl_value.BackColor = Color.Transparent;
@@ -133,9 +133,9 @@ namespace Ixdenex.app.View.SimpleView
 
                 Label lbl_bandFreq = new Label();
                 lbl_bandFreq.Name = "lbl_freq" + i.ToString();
-                lbl_bandFreq.Font = new Font(_FontStyle, 7F);
-                lbl_bandFreq.Location = new Point(x - 4, 284);
-                lbl_bandFreq.Size = new Size(28, 14);
+                lbl_bandFreq.Font = new Font(_FontStyle, 6F);
+                lbl_bandFreq.Location = new Point(x - 2, 284);
+                lbl_bandFreq.Size = new Size(24, 14);
                 lbl_bandFreq.Text = _geqFreq[i] >= 1000 ? (_geqFreq[i] / 1000f).ToString("0.##", CultureInfo.InvariantCulture) + "K" : _geqFreq[i].ToString(CultureInfo.InvariantCulture);
                 lbl_bandFreq.TextAlign = ContentAlignment.MiddleCenter;
                 lbl_bandFreq.BackColor = Color.Transparent;
