@@ -7,7 +7,7 @@ using Ixdenex.gui;
 namespace Ixdenex.app.View.SimpleView
 {
     /// <summary>
-    /// 输出延时：与输入延时相同，数据取当前输出通道的 OutDelayViewData，范围 0–160 ms(距离 0–544)。
+    /// 输出延时：与输入延时相同，数据取当前输出通道的 OutDelayViewData，范围由数据给出(0–160 ms，距离 0–544)。
     /// </summary>
     public class DelaySetView2 : DelaySetView
     {
@@ -40,11 +40,6 @@ namespace Ixdenex.app.View.SimpleView
         protected override string TitleText(int chn)
         {
             return g_rs_man.GetString("flow_out_delay", g_cul) + "[" + OutputChnName[chn] + "]";
-        }
-
-        protected override ushort MaxMSec
-        {
-            get { return 160; }
         }
 
         protected override string PanelColor
