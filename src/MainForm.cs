@@ -22,6 +22,7 @@ using System.Xml;
 using System.Xml.Linq;
 using Ixdenex.app.Configuration;
 using Ixdenex.app.Enlang;
+using Ixdenex.app.Forms;
 using Ixdenex.app.Service;
 using Ixdenex.app.SettingForm;
 using Ixdenex.app.UserControls;
@@ -515,7 +516,7 @@ namespace Ixdenex.app
         /// </summary>
         private void Init()
         {
-            this.pic_btn_logo.BackgroundImage = Image.FromFile(Application.StartupPath + "\\Images\\logo.png");
+            this.pic_btn_logo.BackgroundImage = Image.FromFile(Application.StartupPath + "/Images/logo.png");
             this.Icon = new System.Drawing.Icon(Application.StartupPath + "\\Images\\Logo.ico");
             // Minimum sizes keep the editing area at least 335 px tall and the device list at
             // least 172 px wide.
