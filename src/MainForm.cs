@@ -23,7 +23,6 @@ using System.Xml.Linq;
 using Ixdenex.app.Configuration;
 using Ixdenex.app.Forms;
 using Ixdenex.app.Enlang;
-using Ixdenex.app.Forms;
 using Ixdenex.app.Service;
 using Ixdenex.app.SettingForm;
 using Ixdenex.app.UserControls;
@@ -605,8 +604,8 @@ namespace Ixdenex.app
         /// </summary>
         private void isLockView(bool islock)
         {
-            BaseConfigView.EnableWindow(this.splitContainerEx2.Handle, !islock);
-            BaseConfigView.EnableWindow(this.menuStrip1.Handle, !islock);
+            CtrlBase.EnableWindow(this.splitContainerEx2.Handle, !islock);
+            CtrlBase.EnableWindow(this.menuStrip1.Handle, !islock);
             if (islock)
             {
                 this.pic_lock.BackgroundImage = Properties.Resources.lock2;
