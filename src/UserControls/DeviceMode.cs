@@ -4,9 +4,10 @@
  * EventHandler_Click_CurrDev; the delete mark, shown while the mouse is over the thumbnail, raises
  * EventHandler_RemoveDevice. The thumbnail also keeps its device's online state: a login started
  * from LoginView while it is current binds it to the device's IP, and the device's connect reply
- * marks it online. Each tick of MainForm's heartbeat timer (EventHandler_HeartPack) sends a
- * heartbeat to the connected device and counts it; a heartbeat reply clears the count. When the
- * count passes maxMissCount the device is marked offline and the offline events are raised.
+ * marks it online. The device link (DevManager) sends the heartbeats and marks the device offline
+ * in its online list when they go unanswered; each tick of MainForm's heartbeat timer
+ * (EventHandler_HeartPack) checks that list, and a device found offline is shown offline and the
+ * offline events are raised.
  */
 using System;
 using System.ComponentModel;
@@ -56,12 +57,6 @@ namespace Ixdenex.app.UserControls
         public bool isLocked = false;
 
         /// <summary>
-        /// Heartbeats in a row without a reply after which the device counts as offline.
-        /// </summary>
-        private const int maxMissCount = 3;
-        private static readonly object heartLock = new object();
-
-        /// <summary>
         /// IP of the device logged in through this thumbnail; empty until the first login.
         /// </summary>
         private string devIp = string.Empty;
@@ -104,7 +99,6 @@ namespace Ixdenex.app.UserControls
             EventHandler_HeartPack += EventHandler_HeartPack_Process;
             LoginView.EventHandler_connect += EventHandler_connect;
             DevManager.ConnectEvent += DevManager_ConnectEvent;
-            DevManager.HeartPackEvent += DevManager_HeartPackEvent;
             DevManager.IsLockForm += DevManager_IsLockForm;
         }
 
@@ -189,49 +183,15 @@ namespace Ixdenex.app.UserControls
         }
 
         /// <summary>
-        /// Sends one heartbeat to the connected device per tick and counts the heartbeats that
-        /// got no reply; a device that is not the connected one gets none and so times out.
+        /// Each heartbeat tick checks the device's entry in DevManager's online list, which the
+        /// device link keeps from the heartbeat replies; a device it has marked offline goes
+        /// offline here too.
         /// </summary>
         private void EventHandler_HeartPack_Process(object sender, EventArgs e)
         {
-            if (!isOnline)
-            {
-                return;
-            }
-            int count;
-            lock (heartLock)
-            {
-                count = DevManager.keyValuePairs_OnlineSendDataCount.ContainsKey(devIp) ? DevManager.keyValuePairs_OnlineSendDataCount[devIp] : 0;
-                count++;
-                DevManager.keyValuePairs_OnlineSendDataCount[devIp] = count;
-            }
-            if (count > maxMissCount)
+            if (isOnline && !(DevManager.keyValuePairs_OnlineList.ContainsKey(devIp) && DevManager.keyValuePairs_OnlineList[devIp]))
             {
                 SetOnline(false);
-                return;
-            }
-            if (IsConnectedDevice())
-            {
-                SendHeartPack();
-            }
-        }
-
-        private void SendHeartPack()
-        {
-            Protocal.SendByteData(HeartPackCmd, new byte[] { 2, 0 });
-        }
-
-        /// <summary>
-        /// A heartbeat reply comes from the connected device and clears its count.
-        /// </summary>
-        private void DevManager_HeartPackEvent(object sender, USBEventArgs e)
-        {
-            if (isOnline && IsConnectedDevice())
-            {
-                lock (heartLock)
-                {
-                    DevManager.keyValuePairs_OnlineSendDataCount[devIp] = 0;
-                }
             }
         }
 
@@ -276,18 +236,13 @@ namespace Ixdenex.app.UserControls
         }
 
         /// <summary>
-        /// Records the state in DevManager's lists, then updates the thumbnail and raises the state
-        /// events on the UI thread: going online tells LoginView; going offline also tells the
-        /// security list, an open loading dialog and the scene page.
+        /// Updates the thumbnail and raises the state events on the UI thread: going online tells
+        /// LoginView; going offline also tells the security list, an open loading dialog and the
+        /// scene page.
         /// </summary>
         private void SetOnline(bool online)
         {
             isOnline = online;
-            lock (heartLock)
-            {
-                DevManager.keyValuePairs_OnlineList[devIp] = online;
-                DevManager.keyValuePairs_OnlineSendDataCount[devIp] = 0;
-            }
             MethodInvoker changed = () =>
             {
                 ShowState();
