@@ -516,7 +516,7 @@ namespace Ixdenex.app
         /// </summary>
         private void Init()
         {
-            this.pic_btn_logo.BackgroundImage = Image.FromFile(Application.StartupPath + "\\Images\\logo.png");
+            this.pic_btn_logo.BackgroundImage = Image.FromFile(Application.StartupPath + "/Images/logo.png");
             this.Icon = new System.Drawing.Icon(Application.StartupPath + "\\Images\\Logo.ico");
             // Minimum sizes keep the editing area at least 335 px tall and the device list at
             // least 172 px wide.
@@ -604,8 +604,8 @@ namespace Ixdenex.app
         /// </summary>
         private void isLockView(bool islock)
         {
-            BaseConfigView.EnableWindow(this.splitContainerEx2.Handle, !islock);
-            BaseConfigView.EnableWindow(this.menuStrip1.Handle, !islock);
+            CtrlBase.EnableWindow(this.splitContainerEx2.Handle, !islock);
+            CtrlBase.EnableWindow(this.menuStrip1.Handle, !islock);
             if (islock)
             {
                 this.pic_lock.BackgroundImage = Properties.Resources.lock2;
