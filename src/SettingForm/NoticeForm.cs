@@ -14,10 +14,8 @@ namespace Ixdenex.app.SettingForm
 {
     public class NoticeForm : Form
     {
-        [DllImport("user32", EntryPoint = "GetFocus", CharSet = System.Runtime.InteropServices.CharSet.Auto, ExactSpelling = true)]
-        public static extern IntPtr GetFocus();
-        [DllImport("user32",EntryPoint ="SetForegroundWindow")]
-        public static extern bool SetFocus(IntPtr hWnd);
+        public static IntPtr GetFocus() => Lib.User32.GetFocus();
+        public static bool SetFocus(IntPtr hWnd) => Lib.User32.SetForegroundWindow(hWnd);
         public IntPtr WindowHandle;
         public string content = "";
         public string tip = "";

@@ -17,14 +17,12 @@ namespace Ixdenex.app.SettingForm
 {
     public class NoticeForm2 : Form
     {
-        [DllImport("user32", EntryPoint = "GetFocus", CharSet = System.Runtime.InteropServices.CharSet.Auto, ExactSpelling = true)]
-        public static extern IntPtr GetFocus();
+        public static IntPtr GetFocus() => Lib.User32.GetFocus();
         /// <summary>
         /// Bound to SetForegroundWindow, so it brings the window to the foreground rather than
         /// setting keyboard focus.
         /// </summary>
-        [DllImport("user32",EntryPoint ="SetForegroundWindow")]
-        public static extern bool SetFocus(IntPtr hWnd);
+        public static bool SetFocus(IntPtr hWnd) => Lib.User32.SetForegroundWindow(hWnd);
         public IntPtr WindowHandle;
         /// <summary>
         /// These are read only in the Load handler, so they must be set before the form is shown.

@@ -20,8 +20,7 @@ namespace Ixdenex.app.UserControls
         /// <param name="hwnd"></param>
         /// <param name="fEnable"></param>
         /// <returns></returns>
-        [DllImport("user32.dll", CharSet = CharSet.Auto, SetLastError = true)]
-        public static extern long EnableWindow(IntPtr hwnd, bool fEnable);
+                public static long EnableWindow(IntPtr hwnd, bool fEnable) { CtrlBase.EnableWindow(hwnd, fEnable); return 0; }
 
         #endregion
         /// <summary>
