@@ -20,7 +20,7 @@ namespace Ixdenex.app.UserControls
         /// <param name="hwnd"></param>
         /// <param name="fEnable"></param>
         /// <returns></returns>
-                public static long EnableWindow(IntPtr hwnd, bool fEnable) { CtrlBase.EnableWindow(hwnd, fEnable); return 0; }
+        public static long EnableWindow(IntPtr hwnd, bool fEnable) { CtrlBase.EnableWindow(hwnd, fEnable); return 0; }
 
         #endregion
         /// <summary>
