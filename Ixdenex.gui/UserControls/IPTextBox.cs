@@ -210,7 +210,10 @@ namespace Ixdenex.gui.UserControls
             base.OnFontChanged(e);
             foreach (TextBox box in parts)
             {
-                box.Font = Font;
+                if (box != null)
+                {
+                    box.Font = Font;
+                }
             }
             PerformLayout();
         }
@@ -218,6 +221,10 @@ namespace Ixdenex.gui.UserControls
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
+            if (Array.IndexOf(parts, null) >= 0)
+            {
+                return;
+            }
             int dot = 6;
             int w = Math.Max(4, (Width - 4 - 3 * dot) / 4);
             int h = parts[0].PreferredHeight;

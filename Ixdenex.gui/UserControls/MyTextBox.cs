@@ -188,6 +188,10 @@ namespace Ixdenex.gui.UserControls
 
         private void LayoutBox()
         {
+            if (box == null)
+            {
+                return;
+            }
             int h = box.PreferredHeight;
             box.SetBounds(2, Math.Max(0, (Height - h) / 2), Math.Max(1, Width - 4), h);
         }
@@ -201,26 +205,44 @@ namespace Ixdenex.gui.UserControls
         protected override void OnFontChanged(EventArgs e)
         {
             base.OnFontChanged(e);
-            box.Font = Font;
+            if (box != null)
+            {
+                box.Font = Font;
+            }
             LayoutBox();
         }
 
         protected override void OnForeColorChanged(EventArgs e)
         {
             base.OnForeColorChanged(e);
-            box.ForeColor = ForeColor;
+            if (box != null)
+            {
+                box.ForeColor = ForeColor;
+            }
         }
 
         protected override void OnBackColorChanged(EventArgs e)
         {
             base.OnBackColorChanged(e);
-            box.BackColor = EffectiveBackColor();
+            if (box != null)
+            {
+                if (box != null)
+            {
+                box.BackColor = EffectiveBackColor();
+            }
+            }
         }
 
         protected override void OnParentChanged(EventArgs e)
         {
             base.OnParentChanged(e);
-            box.BackColor = EffectiveBackColor();
+            if (box != null)
+            {
+                if (box != null)
+            {
+                box.BackColor = EffectiveBackColor();
+            }
+            }
         }
     }
 }
