@@ -228,9 +228,10 @@ namespace Ixdenex.gui.UserControls
                     g.DrawLine(pen, x0, y, x0 + 3, y);
                     string label = (point / Math.Pow(10, ValueDecimalOffset)).ToString("0.##", CultureInfo.InvariantCulture);
                     float h = Font.GetHeight(g);
+                    float top = Math.Max(0, Math.Min(Height - h, y - h / 2));
                     RectangleF r = MarksLeft
-                        ? new RectangleF(0, y - h / 2, room - 4, h)
-                        : new RectangleF(bar.Right + 4, y - h / 2, room - 4, h);
+                        ? new RectangleF(0, top, room - 4, h)
+                        : new RectangleF(bar.Right + 4, top, room - 4, h);
                     g.DrawString(label, Font, brush, r, sf);
                 }
             }

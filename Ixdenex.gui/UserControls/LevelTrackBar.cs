@@ -16,7 +16,8 @@ namespace Ixdenex.gui.UserControls
     /// value, clamped to the range. ValueChanged is raised for those user changes only.
     /// DividedPoints are scale marks spread evenly along the track; when they run from MinValue to
     /// MaxValue the thumb moves linearly between neighbouring points, which gives the uneven
-    /// (fader or log-like) scales the views set. Mark labels show point / 10^ValueDecimalOffset.
+    /// (fader or log-like) scales the views set, and they are drawn as the scale, labelled
+    /// point / 10^ValueDecimalOffset; points in other units (not spanning the range) are not drawn.
     /// </summary>
     public class LevelTrackBar : UserControlBase
     {
@@ -467,7 +468,7 @@ namespace Ixdenex.gui.UserControls
         private void DrawMarks(Graphics g, int start, int size, int half)
         {
             int[] points = dividedPoints;
-            if (points == null || points.Length == 0)
+            if (points == null || points.Length < 2 || MapPoints != points)
             {
                 return;
             }
@@ -496,13 +497,13 @@ namespace Ixdenex.gui.UserControls
                     }
                     else if (side == 0)
                     {
-                        tick0 = room - 4;
+                        tick0 = room - 3;
                         tick1 = room;
                     }
                     else
                     {
                         tick0 = CrossSize - room;
-                        tick1 = tick0 + 4;
+                        tick1 = tick0 + 3;
                     }
                     if (Vertical)
                     {
@@ -521,14 +522,20 @@ namespace Ixdenex.gui.UserControls
                     RectangleF r;
                     if (Vertical)
                     {
-                        float x = side == 0 ? 0 : CrossSize - room + 5;
-                        r = new RectangleF(x, pos - ts.Height / 2, room - 5, ts.Height);
+                        float x = side == 0 ? 0 : CrossSize - room + 6;
+                        float y = Math.Max(0, Math.Min(LengthSize - ts.Height, pos - ts.Height / 2));
+                        r = new RectangleF(x, y, room - 6, ts.Height);
                         sf.Alignment = side == 0 ? StringAlignment.Far : StringAlignment.Near;
+                        if (side == 0)
+                        {
+                            r.Width = room - 5;
+                        }
                     }
                     else
                     {
                         float y = side == 0 ? 0 : CrossSize - room + 4;
-                        r = new RectangleF(pos - ts.Width / 2 - 1, y, ts.Width + 2, room - 4);
+                        float x = Math.Max(0, Math.Min(LengthSize - ts.Width - 2, pos - ts.Width / 2 - 1));
+                        r = new RectangleF(x, y, ts.Width + 2, room - 4);
                         sf.Alignment = StringAlignment.Center;
                     }
                     g.DrawString(label, Font, brush, r, sf);
