@@ -76,6 +76,24 @@ namespace Ixdenex.Tests
             Assert.True(Field<MyTextBox>(control, "myTextBox_QValue").Enabled);
         }
 
+        [Fact]
+        public void DeqThresholdBoxWritesTypedNumbersAndRefusesOutOfRange()
+        {
+            var filter = new DEQFilter();
+            var control = new DEQFilterSimpleControl { FilterParam = filter };
+            var box = Field<MyTextBox>(control, "myTextBox_Threshold");
+            Assert.Equal("-20.00", box.MyText);
+
+            box.MyText = "-12.5";
+            box.Commit();
+            Assert.Equal(-1250, filter.Threshold.Value);
+
+            box.MyText = "5";
+            box.Commit();
+            Assert.Equal(-1250, filter.Threshold.Value);
+            Assert.Equal("-12.50", box.MyText);
+        }
+
         [Theory]
         [InlineData("192.168.1.10", true, false)]
         [InlineData("255.255.255.0", true, true)]
