@@ -1,0 +1,102 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Ixdenex.app;
+using Xunit;
+
+namespace Ixdenex.Tests
+{
+    /// <summary>
+    /// The main window as Program.Main starts it, on its own STA thread under Xvfb, once for the
+    /// whole run. Tests that use it belong to the "Device stand-in" collection, so the stand-in is
+    /// up and the link settings point at it before the window opens the link.
+    /// </summary>
+    public static class MainWindow
+    {
+        private static MainForm form;
+
+        public static MainForm Main
+        {
+            get
+            {
+                if (form == null)
+                {
+                    ManualResetEventSlim ready = new ManualResetEventSlim();
+                    Thread ui = new Thread(() =>
+                    {
+                        Application.Idle += (s, e) =>
+                        {
+                            form = form ?? Application.OpenForms.OfType<MainForm>().FirstOrDefault();
+                            ready.Set();
+                        };
+                        typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
+                    });
+                    ui.IsBackground = true;
+                    ui.SetApartmentState(ApartmentState.STA);
+                    ui.Start();
+                    Assert.True(ready.Wait(60000), "the main window did not start");
+                }
+                return form;
+            }
+        }
+
+        /// <summary>Runs on the window's thread and waits for it.</summary>
+        public static void Ui(Action action)
+        {
+            Main.Invoke(action);
+        }
+
+        public static T Ui<T>(Func<T> func)
+        {
+            return (T)Main.Invoke(func);
+        }
+
+        /// <summary>Runs on the window's thread without waiting: for actions that open a modal dialog.</summary>
+        public static void Post(Action action)
+        {
+            Main.BeginInvoke(action);
+        }
+
+        /// <summary>A field of a form or control, by name, whatever its access.</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            Type type = owner as Type ?? owner.GetType();
+            for (; type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+                if (field != null)
+                {
+                    return (T)field.GetValue(owner is Type ? null : owner);
+                }
+            }
+            throw new MissingFieldException(name);
+        }
+
+        /// <summary>Calls a method of a form or control, by name, whatever its access, on the window's thread.</summary>
+        public static object Call(object owner, string name, params object[] args)
+        {
+            return Ui(() => owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(owner, args));
+        }
+
+        /// <summary>Waits until the condition, read on the window's thread, holds (fails after the timeout).</summary>
+        public static void WaitFor(Func<bool> condition, string what, int milliseconds = 8000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!Ui(condition))
+            {
+                Assert.True(DateTime.Now < end, "timed out waiting for " + what);
+                Thread.Sleep(50);
+            }
+        }
+
+        /// <summary>Waits for an open form of type T other than the main window and returns it.</summary>
+        public static T Dialog<T>(int milliseconds = 8000) where T : Form
+        {
+            T dialog = null;
+            WaitFor(() => (dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible)) != null, typeof(T).Name, milliseconds);
+            return dialog;
+        }
+    }
+}
