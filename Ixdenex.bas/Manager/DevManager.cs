@@ -239,7 +239,7 @@ namespace Ixdenex.bas.Manager
                 case CmdCode.DspData:
                     Protocal.DSPCmdData dsp = new Protocal.DSPCmdData();
                     dsp.ParesStruct(payload);
-                    Raise(DspEvent((DspCmdType)dsp.CommandType), dsp, payload);
+                    CurrentVertex.ApplyDeviceData(() => Raise(DspEvent((DspCmdType)dsp.CommandType), dsp, payload));
                     break;
             }
         }

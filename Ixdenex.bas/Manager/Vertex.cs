@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using Ixdenex.bas.Configuration;
+using Ixdenex.bas.Core;
 using Ixdenex.bas.DspParams;
 using Ixdenex.bas.NetData;
 using static Ixdenex.bas.DspParams.DSPBaseParam;
@@ -10,7 +12,9 @@ namespace Ixdenex.bas.Manager
     /// <summary>
     /// The parameter model of the device: every DSP block, by list name, with its NotifyValues.
     /// The blocks are made once and kept; views bind to their NotifyValues, and a reload of the
-    /// defaults writes the factory values into them.
+    /// defaults writes the factory values into them. Every change of a value is sent to the
+    /// connected device (ParamEncoder), except while IsLoadSceneFile is set, while IsSendToDevice
+    /// is cleared, and while a value the device reported is applied.
     /// </summary>
     public class Vertex
     {
@@ -23,16 +27,25 @@ namespace Ixdenex.bas.Manager
         /// <summary>Each NotifyValue of the model and the block that holds it.</summary>
         private readonly Dictionary<INotifyValue, BaseParam> valueParams = new Dictionary<INotifyValue, BaseParam>();
 
+        /// <summary>Each block of the model and the name of its list.</summary>
+        private readonly Dictionary<BaseParam, string> paramKeys = new Dictionary<BaseParam, string>();
+
+        /// <summary>True on the thread that applies values reported by the device.</summary>
+        [ThreadStatic]
+        private static bool applyingDeviceData;
+
         public Vertex()
         {
             DspParamDic = CreateDefaultParams();
-            foreach (List<BaseParam> list in DspParamDic.Values)
+            foreach (KeyValuePair<string, List<BaseParam>> pair in DspParamDic)
             {
-                foreach (BaseParam param in list)
+                foreach (BaseParam param in pair.Value)
                 {
+                    paramKeys[param] = pair.Key;
                     foreach (INotifyValue value in param.GetNotifyValues())
                     {
                         valueParams[value] = param;
+                        value.PropertyChanged += Value_PropertyChanged;
                     }
                 }
             }
@@ -45,7 +58,7 @@ namespace Ixdenex.bas.Manager
         public bool IsLoadSceneFile { get; set; }
 
         /// <summary>True while changes are to be sent to the device.</summary>
-        public bool IsSendToDevice { get; set; }
+        public bool IsSendToDevice { get; set; } = true;
 
         /// <summary>Raised after the default model has been (re)loaded.</summary>
         public event EventHandler<NetEventArgs> LoadDefaultTopoed;
@@ -59,6 +72,41 @@ namespace Ixdenex.bas.Manager
                 return new ValueIndex(param);
             }
             return null;
+        }
+
+        /// <summary>
+        /// Runs apply (the handlers of a device reply) without sending the values it sets back
+        /// to the device.
+        /// </summary>
+        internal void ApplyDeviceData(Action apply)
+        {
+            bool applying = applyingDeviceData;
+            applyingDeviceData = true;
+            try
+            {
+                apply();
+            }
+            finally
+            {
+                applyingDeviceData = applying;
+            }
+        }
+
+        /// <summary>Sends a changed value of the model to the device.</summary>
+        private void Value_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (IsLoadSceneFile || !IsSendToDevice || applyingDeviceData || !DevManager.IsConnected)
+            {
+                return;
+            }
+            BaseParam param = valueParams[(INotifyValue)sender];
+            string key = paramKeys[param];
+            List<BaseParam> list = DspParamDic[key];
+            Protocal.DSPCmdData cmd = ParamEncoder.Encode(key, list, list.IndexOf(param), (INotifyValue)sender);
+            if (cmd != null)
+            {
+                Protocal.SendByteData((int)CmdCode.DspData, cmd.ToBytes());
+            }
         }
 
         /// <summary>Writes the factory values into every block, then raises LoadDefaultTopoed.</summary>
