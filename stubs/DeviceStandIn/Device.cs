@@ -164,8 +164,23 @@ namespace DeviceStandIn
                 case CmdCode.FirRead:
                     FirRead(payload, replies);
                     break;
+                case CmdCode.DspData:
+                    replies.AddRange(DspState.Write(parameters, payload));
+                    break;
             }
             return replies;
+        }
+
+        /// <summary>True once client has logged in.</summary>
+        public bool IsLoggedIn(string client)
+        {
+            return sessions.ContainsKey(client);
+        }
+
+        /// <summary>The meter and gain-reduction frames of the stored DSP state.</summary>
+        public List<byte[]> Meters()
+        {
+            return DspState.Meters(parameters);
         }
 
         private byte[] Search()

@@ -2,7 +2,8 @@
  * Stand-in for the networked audio processor (the device) the program controls; no such device
  * can be had here. It listens for the program's frames (the link's framing, Ixdenex.bas DataPack)
  * on UDP 127.0.0.1 and answers each command to the address it came from, from its own state
- * (Device.cs).
+ * (Device.cs); to each logged-in client it also pushes meters about ten times a second
+ * (DspState.cs).
  *
  * mono DeviceStandIn.exe [--port 50000] [--name DSP-408] [--mac 00:1A:2B:3C:4D:5E]
  *                        [--in 4] [--out 8] [--type 0] [--account admin:1234:0 ...]
@@ -53,6 +54,7 @@ namespace DeviceStandIn
 
             Device device = new Device(name, mac, (ushort)inputs, (ushort)outputs, (ushort)type, accounts);
             UdpClient socket = new UdpClient(new IPEndPoint(IPAddress.Loopback, port));
+            MeterPush meters = new MeterPush(device, socket);
             Console.WriteLine("DeviceStandIn listening on 127.0.0.1:" + port);
             Console.Out.Flush();
             while (true)
@@ -68,9 +70,15 @@ namespace DeviceStandIn
                     // The program's port was closed; wait for the next datagram.
                     continue;
                 }
+                meters.Heard(from);
                 foreach (KeyValuePair<ushort, byte[]> frame in DataPack.Unpack(datagram))
                 {
-                    foreach (byte[] reply in device.Handle(from.ToString(), frame.Key, frame.Value))
+                    List<byte[]> replies;
+                    lock (device)
+                    {
+                        replies = device.Handle(from.ToString(), frame.Key, frame.Value);
+                    }
+                    foreach (byte[] reply in replies)
                     {
                         socket.Send(reply, reply.Length, from);
                     }
