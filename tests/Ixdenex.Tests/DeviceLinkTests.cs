@@ -47,6 +47,7 @@ namespace Ixdenex.Tests
 
         public void Dispose()
         {
+            MainWindow.Stop();
             process.Kill();
             process.WaitForExit();
             process.Dispose();

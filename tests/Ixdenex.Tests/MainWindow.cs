@@ -42,6 +42,12 @@ namespace Ixdenex.Tests
             }
         }
 
+        /// <summary>Ends the window's message loop, so the run can end (called by the stand-in fixture).</summary>
+        public static void Stop()
+        {
+            form?.Invoke((Action)Application.ExitThread);
+        }
+
         /// <summary>Runs on the window's thread and waits for it.</summary>
         public static void Ui(Action action)
         {
