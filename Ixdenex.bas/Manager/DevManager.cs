@@ -33,7 +33,7 @@ namespace Ixdenex.bas.Manager
         private const int HeartPackInterval = 1000;
 
         private static readonly object dispatchLock = new object();
-        private static SynchronizationContext uiContext;
+        private static Control uiContext;
         private static System.Threading.Timer heartTimer;
 
         static DevManager()
@@ -132,11 +132,17 @@ namespace Ixdenex.bas.Manager
             }
         }
 
+        /// <summary>
+        /// Remembers the program's first window when called on its thread, so that replies are
+        /// raised on that thread (a captured synchronization context does not always deliver
+        /// under Mono).
+        /// </summary>
         private static void CaptureUiContext()
         {
-            if (SynchronizationContext.Current is WindowsFormsSynchronizationContext)
+            Form main = Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null;
+            if (main != null && main.IsHandleCreated && !main.InvokeRequired)
             {
-                uiContext = SynchronizationContext.Current;
+                uiContext = main;
             }
         }
         #endregion
@@ -157,10 +163,10 @@ namespace Ixdenex.bas.Manager
 
         private static void Dispatch(Action action)
         {
-            SynchronizationContext context = uiContext;
-            if (context != null)
+            Control context = uiContext;
+            if (context != null && !context.IsDisposed)
             {
-                context.Post(state => action(), null);
+                context.BeginInvoke(action);
                 return;
             }
             lock (dispatchLock)

@@ -4,6 +4,9 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Ixdenex.app;
+using Ixdenex.app.UserControls;
+using Ixdenex.app.View.SimpleView;
+using Ixdenex.bas.Manager;
 using Xunit;
 
 namespace Ixdenex.Tests
@@ -40,6 +43,42 @@ namespace Ixdenex.Tests
                 }
                 return form;
             }
+        }
+
+        /// <summary>
+        /// Adds the first model of File › Add Device when no device is listed, then searches and
+        /// logs in through the login view as a user does; returns once the device is online.
+        /// </summary>
+        public static void Connect(string account = "admin", string pin = "1234")
+        {
+            if (Online())
+            {
+                return;
+            }
+            SplitContainer list = Field<SplitContainer>(Main, "splitContainerEx1");
+            if (Ui(() => list.Panel1.Controls.Count) == 0)
+            {
+                Ui(() => Field<ToolStripMenuItem>(Main, "menu_file_add").DropDownItems[0].PerformClick());
+                WaitFor(() => list.Panel1.Controls.Count > 0, "the added device");
+            }
+            LoginView login = UserControlBaseBackground.loginView;
+            Panel rows = Field<Panel>(login, "panel_deviceList");
+            Call(login, "Pic_MouseDown", null, null);
+            WaitFor(() => rows.Controls.Count > 0, "the search reply");
+            Call(rows.Controls[0], "DeviceMode2_DoubleClick", null, EventArgs.Empty);
+            Ui(() =>
+            {
+                Field<TextBox>(login, "txt_name").Text = account;
+                Field<TextBox>(login, "txt_pwd").Text = pin;
+            });
+            Call(login, "Btn_ok_Click", null, EventArgs.Empty);
+            WaitFor(Online, "the login");
+        }
+
+        public static bool Online()
+        {
+            bool online;
+            return DevManager.keyValuePairs_OnlineList.TryGetValue("127.0.0.1", out online) && online;
         }
 
         /// <summary>Ends the window's message loop, so the run can end (called by the stand-in fixture).</summary>

@@ -22,5 +22,13 @@ namespace Ixdenex.Tests
             WaitFor(() => list.Panel1.Controls.Count == before + 1, "the thumbnail");
             Assert.IsType<DeviceMode>(Ui(() => list.Panel1.Controls[before]));
         }
+    
+        [Fact]
+        public void SearchAndLoginBringTheDeviceOnline()
+        {
+            Connect();
+            System.Threading.Thread.Sleep(3500);
+            Assert.True(Ui(Online), "heartbeats keep the device online");
+        }
     }
 }
