@@ -299,7 +299,7 @@ namespace Ixdenex.app.Forms
             {
                 upindex = 0;
             }
-            else if (g_cul == "zh-CHT")
+            else if (g_cul == "zh-TW")
             {
                 upindex = 2;
             }

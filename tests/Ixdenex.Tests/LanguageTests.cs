@@ -4,7 +4,9 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using Ixdenex.app;
 using Ixdenex.app.Configuration;
+using Ixdenex.app.Forms;
 using Ixdenex.app.SettingForm;
+using Ixdenex.app.UserControls;
 using Ixdenex.bas.Core;
 using Ixdenex.bas.Manager;
 using Xunit;
@@ -84,6 +86,26 @@ namespace Ixdenex.Tests
                 WaitFor(() => DeviceConfig.SysConfig.Language == other, "the device's language");
                 Assert.Equal(other == MainForm.en ? "Language" : "語言", Ui(() => Field<ToolStripMenuItem>(Main, "menu_lang").Text));
                 Assert.True(Ui(() => Field<ToolStripMenuItem>(Main, other == MainForm.en ? "menu_lang_eng" : "menu_lang_cht").Checked));
+            }
+            finally
+            {
+                Pick(before);
+            }
+        }
+
+        [Fact]
+        public void FirWindowFollowsTraditionalChinese()
+        {
+            string before = Ui(() => DeviceConfig.SysConfig.Language);
+            Connect();
+            try
+            {
+                Pick(MainForm.cht);
+                Post(() => Call(UserControlBaseBackground.xoverSetView, "CheckedButton_Fir_Click", null, EventArgs.Empty));
+                FirsetForm fir = Dialog<FirsetForm>();
+                string text = Ui(() => Field<RadioButton>(fir, "radioButton_Impusle").Text);
+                Ui(() => fir.Close());
+                Assert.Equal("脈沖", text);
             }
             finally
             {
