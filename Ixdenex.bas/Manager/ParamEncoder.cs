@@ -170,6 +170,10 @@ namespace Ixdenex.bas.Manager
                 return Command(DspCmdType.Peq, peq.ByPassAll.Value ? (int)PeqRule.BooleanByPassTrue : (int)PeqRule.BooleanByPassFalse,
                     addresses[0], Int16(channel));
             }
+            if (value == peq.FlattenAll)
+            {
+                return Command(DspCmdType.Peq, (int)PeqRule.EqReset, addresses[0], Int16(channel));
+            }
             for (int band = 0; band < peq.EQFilter.Count && band < addresses.Length; band++)
             {
                 Filter filter = peq.EQFilter[band];

@@ -38,8 +38,8 @@ namespace Ixdenex.app.UserControls
         private static readonly string[][] inBlocks = new string[][]
         {
             new string[] { "pic_in_IO", "flow_in_io" },
-            new string[] { "pic_in_gain", "flow_gain" },
-            new string[] { "pic_in_peq", "flow_in_peq" },
+            new string[] { "pic_in_gain", "EQView_Gain" },
+            new string[] { "pic_in_peq", "ExpanderView_Text" },
             new string[] { "pic_in_comp", "flow_comp" },
             new string[] { "pic_in_delay", "flow_delay" },
             new string[] { "pic_in_geq", "flow_in_geq" }
@@ -51,7 +51,7 @@ namespace Ixdenex.app.UserControls
             new string[] { "pic_out_xover", "flow_xover" },
             new string[] { "pic_out_peq", "MainView_EQ" },
             new string[] { "pic_out_limiter", "flow_out_limiter" },
-            new string[] { "pic_out_gain", "flow_gain" },
+            new string[] { "pic_out_gain", "EQView_Gain" },
             new string[] { "pic_out_IO", "flow_out_io" }
         };
 

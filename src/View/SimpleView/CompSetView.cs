@@ -1544,7 +1544,8 @@ namespace Ixdenex.app.View.SimpleView
             // CompSetView
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 17F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            // Not scaled by font: SizeChanged places the controls in proportion to their design coordinates.
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.Controls.Add(this.panel1);
             this.Name = "CompSetView";
             this.Size = new System.Drawing.Size(685, 335);

@@ -936,7 +936,7 @@ namespace Ixdenex.app.View.SimpleView
             this.levelDisplay_GR.MaxValue = 0F;
             this.levelDisplay_GR.MeterBackImage = ((System.Drawing.Image)(resources.GetObject("levelDisplay_GR.MeterBackImage")));
             this.levelDisplay_GR.MinMeterValue = 0F;
-            this.levelDisplay_GR.MinValue = -3000F;
+            this.levelDisplay_GR.MinValue = -30F;
             this.levelDisplay_GR.MyText = "";
             this.levelDisplay_GR.Name = "levelDisplay_GR";
             this.levelDisplay_GR.Size = new System.Drawing.Size(51, 216);
@@ -1401,7 +1401,8 @@ namespace Ixdenex.app.View.SimpleView
             // ExpanderView
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 17F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            // Not scaled by font: SizeChanged places the controls in proportion to their design coordinates.
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.Controls.Add(panel1);
             this.Name = "ExpanderView";
             this.Size = new System.Drawing.Size(685, 335);

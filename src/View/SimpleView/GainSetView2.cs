@@ -225,7 +225,8 @@ namespace Ixdenex.app.View.SimpleView
             this.lbl_Gain.Text = "增益";
             this.lbl_Gain.TextAlign = ContentAlignment.MiddleLeft;
             base.AutoScaleDimensions = new SizeF(7f, 17f);
-            base.AutoScaleMode = AutoScaleMode.Font;
+            // Not scaled by font: SizeChanged places the controls in proportion to their design coordinates.
+            base.AutoScaleMode = AutoScaleMode.None;
             base.Controls.Add(this.pnl_gains);
             base.Name = "GainSetView2";
             base.Size = new Size(816, 528);

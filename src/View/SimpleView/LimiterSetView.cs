@@ -896,7 +896,8 @@ namespace Ixdenex.app.View.SimpleView
             // LimiterSetView
             // 
             this.AutoScaleDimensions = new SizeF(7F, 17F);
-            this.AutoScaleMode = AutoScaleMode.Font;
+            // Not scaled by font: SizeChanged places the controls in proportion to their design coordinates.
+            this.AutoScaleMode = AutoScaleMode.None;
             this.Controls.Add(this.panel1);
             this.Name = "LimiterSetView";
             this.Size = new Size(685, 335);

@@ -790,7 +790,8 @@ namespace Ixdenex.app.View.SimpleView
             // MixView
             // 
             this.AutoScaleDimensions = new SizeF(7F, 17F);
-            this.AutoScaleMode = AutoScaleMode.Font;
+            // Not scaled by font: SizeChanged places the controls in proportion to their design coordinates.
+            this.AutoScaleMode = AutoScaleMode.None;
             this.Controls.Add(this.pnl_mix);
             this.Controls.Add(this.pnl_output);
             this.Name = "MixView";

@@ -1576,7 +1576,8 @@ namespace Ixdenex.app.View.SimpleView
             // PeqSetView2
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 17F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            // Not scaled by font: SizeChanged places the controls in proportion to their design coordinates.
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.Controls.Add(this.panel1);
             this.Name = "PeqSetView2";
             this.Size = new System.Drawing.Size(700, 357);
