@@ -67,9 +67,10 @@ namespace Ixdenex.Tests
             Click(Field<CheckedButton>(view, "checkedButton_FlattenAll"));
         }
 
-        /// <summary>Threshold typed as -20 (from -30), ratio typed, release stepped, bypass and reset clicked.</summary>
+        /// <summary>From the reset state: threshold typed as -20 (from -30), ratio typed, release stepped, bypass and reset clicked.</summary>
         private static void Dynamics(BaseView view, string diagram, string echoEvent, ushort address, ushort release)
         {
+            Click(Field<CheckedButton>(view, "checkedButton_FlattenAll"));
             Enter(Field<TextBox>(view, "myTextBox_ThresHold"), "-30");
             Echo(echoEvent, () => Enter(Field<TextBox>(view, "myTextBox_ThresHold"), "-20"), address, d => Word(d, 0) == -2000);
             Assert.Equal(-20.0, Ui(() => Property(Field<CoordDiagram>(view, diagram), "Threshold")));
@@ -159,9 +160,11 @@ namespace Ixdenex.Tests
             WaitFor(() => Field<LevelDisplay>(in1, "levelDisplay_Meter").CurrentValue == -1200 && Field<Label>(in1, "lbl_meter").Text == "-12", "the input meter");
             PickInput(0);
             CompSetView comp = Open<CompSetView>("pic_in_comp");
+            Click(Field<CheckedButton>(comp, "checkedButton_FlattenAll"));
             Enter(Field<TextBox>(comp, "myTextBox_ThresHold"), "-30");
             Click(Field<CheckedButton>(comp, "checkedButton_bypass"));
             WaitFor(() => Field<LevelDisplay>(in1, "levelDisplay_GR").CurrentValue == -900 && Field<Label>(in1, "lbl_GR").Text == "-9", "the compressor's gain reduction");
+            Assert.Equal(0.7f, (float)Call(Field<LevelDisplay>(in1, "levelDisplay_GR"), "Fraction", -900f), 3);
             Click(Field<CheckedButton>(comp, "checkedButton_FlattenAll"));
 
             OutputView out1 = Strip<OutputView>("pnl_output", 0);
@@ -172,6 +175,7 @@ namespace Ixdenex.Tests
             TextBox threshold = Field<TextBox>(Open("pic_out_limiter"), "myTextBox_ThresHold");
             Enter(threshold, "-20");
             WaitFor(() => Field<LevelDisplay>(out1, "levelDisplay_GR").CurrentValue == -800 && Field<Label>(out1, "lbl_tip").BackColor == Color.Yellow, "the limiter's gain reduction");
+            Assert.Equal(22 / 30f, (float)Call(Field<LevelDisplay>(out1, "levelDisplay_GR"), "Fraction", -800f), 3);
             Enter(threshold, "0");
             Click(cell);
         }

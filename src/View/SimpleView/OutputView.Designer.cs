@@ -82,7 +82,7 @@ namespace Ixdenex.app.View.SimpleView
             this.levelDisplay_GR.MaxValue = 0F;
             this.levelDisplay_GR.MeterBackImage = global::Ixdenex.app.Properties.Resources.volume1;
             this.levelDisplay_GR.MinMeterValue = 0F;
-            this.levelDisplay_GR.MinValue = -30F;
+            this.levelDisplay_GR.MinValue = -3000F;
             this.levelDisplay_GR.MyText = "";
             this.levelDisplay_GR.Name = "levelDisplay_GR";
             this.levelDisplay_GR.Size = new System.Drawing.Size(15, 132);
