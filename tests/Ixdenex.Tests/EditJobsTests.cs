@@ -48,7 +48,7 @@ namespace Ixdenex.Tests
         public void CompressorSendsItsSettingsAndItsDiagramFollows()
         {
             PickInput(0);
-            Dynamics(Open("pic_in_comp"), "compDiagram", "InCompDataResEvent", DspChnnAddress.CompAddr[0], DspChnnAddress.CompDecay[0]);
+            Dynamics(Open("pic_in_comp"), "compDiagram", "InCompDataResEvent", DspChnnAddress.CompAddr[0], DspChnnAddress.CompKeepDecay[0], DspChnnAddress.CompDecay[0]);
         }
 
         [Fact]
@@ -56,7 +56,7 @@ namespace Ixdenex.Tests
         {
             PickInput(1);
             ExpanderView view = Open<ExpanderView>("pic_in_peq");
-            Dynamics(view, "expanderDiagram", "ExpanderEvent", DspChnnAddress.ExpandAddr[1], DspChnnAddress.ExpandDecay[1]);
+            Dynamics(view, "expanderDiagram", "ExpanderEvent", DspChnnAddress.ExpandAddr[1], DspChnnAddress.ExpandKeepDecay[1], DspChnnAddress.ExpandDecay[1]);
 
             // Input 2 (-18 dB) is 8 dB below a -10 dB threshold at 2:1: 8 dB of gain reduction, 8/30 of the bar.
             Enter(Field<TextBox>(view, "myTextBox_ThresHold"), "-10");
@@ -67,14 +67,15 @@ namespace Ixdenex.Tests
             Click(Field<CheckedButton>(view, "checkedButton_FlattenAll"));
         }
 
-        /// <summary>From the reset state: threshold typed as -20 (from -30), ratio typed, release stepped, bypass and reset clicked.</summary>
-        private static void Dynamics(BaseView view, string diagram, string echoEvent, ushort address, ushort release)
+        /// <summary>From the reset state: threshold typed as -20 (from -30), ratio and attack typed, release stepped, bypass and reset clicked.</summary>
+        private static void Dynamics(BaseView view, string diagram, string echoEvent, ushort address, ushort attack, ushort release)
         {
             Click(Field<CheckedButton>(view, "checkedButton_FlattenAll"));
             Enter(Field<TextBox>(view, "myTextBox_ThresHold"), "-30");
             Echo(echoEvent, () => Enter(Field<TextBox>(view, "myTextBox_ThresHold"), "-20"), address, d => Word(d, 0) == -2000);
             Assert.Equal(-20.0, Ui(() => Property(Field<CoordDiagram>(view, diagram), "Threshold")));
             Echo(echoEvent, () => Enter(Field<TextBox>(view, "myTextBox_Ratio"), "4"), address, d => Word(d, 1) == 400);
+            Echo(echoEvent, () => Enter(Field<TextBox>(view, "myTextBox_Attack"), "30"), attack, d => Word(d, 0) == 30);
             Echo(echoEvent, () => Press(Field<PictureBox>(view, "pic_release_add")), release, d => Word(d, 0) == 13);
             Echo(echoEvent, () => Click(Field<CheckedButton>(view, "checkedButton_bypass")), address, d => Word(d, 2) == 0);
             Echo(echoEvent, () => Click(Field<CheckedButton>(view, "checkedButton_FlattenAll")), address, d => Word(d, 0) == -2000 && Word(d, 1) == 200 && Word(d, 2) == 1);
