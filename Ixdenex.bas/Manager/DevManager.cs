@@ -164,7 +164,7 @@ namespace Ixdenex.bas.Manager
         private static void Dispatch(Action action)
         {
             Control context = uiContext;
-            if (context != null && !context.IsDisposed)
+            if (context != null && !context.IsDisposed && context.IsHandleCreated)
             {
                 context.BeginInvoke(action);
                 return;
