@@ -36,12 +36,12 @@ namespace Ixdenex.Tests
         [Fact]
         public void GainViewsSendTypedAndSteppedGainsAndRefuseOnesBeyondTheRange()
         {
-            GainView in2 = Field<Panel>(Open("pic_in_gain"), "pnl_gains").Controls.OfType<GainView>().Single(g => (int)g.Tag == 1);
-            TextBox box = Field<TextBox>(in2, "myTextBox_Gain");
+            GainView in4 = Field<Panel>(Open("pic_in_gain"), "pnl_gains").Controls.OfType<GainView>().Single(g => (int)g.Tag == 3);
+            TextBox box = Field<TextBox>(in4, "myTextBox_Gain");
             Enter(box, "13");
-            Assert.Equal(new object[] { "0.0", 0 }, Ui(() => new object[] { box.Text, in2.inpViewData.ChanGain.Value }));
-            Echo("USBGainDataResEvent", () => Enter(box, "-6.5"), DspChnnAddress.GainAddr[1], d => Word(d, 0) == -650);
-            Echo("USBGainDataResEvent", () => Press(Field<PictureBox>(in2, "pic_Add")), DspChnnAddress.GainAddr[1], d => Word(d, 0) == -600);
+            Assert.Equal(new object[] { "0.0", 0 }, Ui(() => new object[] { box.Text, in4.inpViewData.ChanGain.Value }));
+            Echo("USBGainDataResEvent", () => Enter(box, "-6.5"), DspChnnAddress.GainAddr[3], d => Word(d, 0) == -650);
+            Echo("USBGainDataResEvent", () => Press(Field<PictureBox>(in4, "pic_Add")), DspChnnAddress.GainAddr[3], d => Word(d, 0) == -600);
             Enter(box, "0");
 
             GainView out3 = Field<Panel>(Open("pic_out_gain"), "pnl_gains").Controls.OfType<GainView>().Single(g => (int)g.Tag == 2);
@@ -59,16 +59,16 @@ namespace Ixdenex.Tests
         [Fact]
         public void ExpanderSendsItsSettingsAndItsDiagramAndGainReductionFollow()
         {
-            PickInput(1);
+            PickInput(2);
             ExpanderView view = Open<ExpanderView>("pic_in_peq");
-            Dynamics(view, "expanderDiagram", "ExpanderEvent", DspChnnAddress.ExpandAddr[1], DspChnnAddress.ExpandKeepDecay[1], DspChnnAddress.ExpandDecay[1]);
+            Dynamics(view, "expanderDiagram", "ExpanderEvent", DspChnnAddress.ExpandAddr[2], DspChnnAddress.ExpandKeepDecay[2], DspChnnAddress.ExpandDecay[2]);
 
-            // Input 2 (-18 dB) is 8 dB below a -10 dB threshold at 2:1: 8 dB of gain reduction, 8/30 of the bar.
+            // Input 3 (-24 dB) is 14 dB below a -10 dB threshold at 2:1: 14 dB of gain reduction, 14/30 of the bar.
             Enter(Field<TextBox>(view, "myTextBox_ThresHold"), "-10");
             Click(Field<CheckedButton>(view, "checkedButton_bypass"));
             LevelDisplay bar = Field<LevelDisplay>(view, "levelDisplay_GR");
-            WaitFor(() => bar.CurrentValue == -8, "the expander's gain reduction");
-            Assert.Equal(22 / 30f, (float)Call(bar, "Fraction", bar.CurrentValue), 3);
+            WaitFor(() => bar.CurrentValue == -14, "the expander's gain reduction");
+            Assert.Equal(16 / 30f, (float)Call(bar, "Fraction", bar.CurrentValue), 3);
             Click(Field<CheckedButton>(view, "checkedButton_FlattenAll"));
         }
 
@@ -110,7 +110,7 @@ namespace Ixdenex.Tests
             Press(diagram, (int)point.X, (int)point.Y);
             Assert.Equal(4, Ui(() => diagram.CurrentEQIndex));
 
-            // The band record: int32 frequency x 10 (words 0-1), gain x 100, Q x 100, type index, enable.
+            // The band record: int32 frequency (Hz x 10, words 0-1), gain (dB x 100), Q x 100, type index, enable.
             Action<Action, Func<DSPCmdData, bool>> band = (change, match) => Echo("PEQDataResEvent", change, DspChnnAddress.OutPeqAddr4[4], d => d.RecRule == 0 && d.values.Length == 12 && match(d));
             band(() => Enter(Field<TextBox>(view, "txt_gain"), "-3.5"), d => Word(d, 2) == -350);
             band(() => Enter(Field<TextBox>(view, "txt_Freq"), "100"), d => Word(d, 0) == 1000);
