@@ -21,7 +21,6 @@ using Ixdenex.bas;
 using Ixdenex.app.View.SimpleView;
 using System.Drawing.Imaging;
 using Ixdenex.gui.UserControls;
-using Ixdenex.gui.DspParams;
 
 namespace Ixdenex.app.UserControls
 {

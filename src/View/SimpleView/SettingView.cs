@@ -10,6 +10,7 @@ using System.Globalization;
 using System.Resources;
 using System.Windows.Forms;
 using Ixdenex.app.UserControls;
+using Ixdenex.gui;
 
 namespace Ixdenex.app.View.SimpleView
 {
