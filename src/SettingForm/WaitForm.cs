@@ -38,7 +38,7 @@ namespace Ixdenex.app.SettingForm
             this.label1.Text = DeviceConfig.CompanyInfo.WebSites;
             // Replaces the resource image set in InitializeComponent with the file in the Images
             // folder under the startup path.
-            BackgroundImage = Image.FromFile(Application.StartupPath + "\\Images\\wait.png");
+            BackgroundImage = Image.FromFile(Application.StartupPath + "/Images/wait.png");
             EventHandler_initLang += ChangeLanguage;
         }
         public static void ShowWaitForm()
