@@ -67,7 +67,7 @@ namespace Ixdenex.Tests
     }
 
     [Collection("Device stand-in")]
-    public class DeviceLinkTests : IClassFixture<StandInFixture>
+    public class DeviceLinkTests
     {
         public DeviceLinkTests()
         {
