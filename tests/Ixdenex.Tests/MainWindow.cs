@@ -46,33 +46,51 @@ namespace Ixdenex.Tests
         }
 
         /// <summary>
-        /// Adds the first model of File › Add Device when no device is listed, then searches and
-        /// logs in through the login view as a user does; returns once the device is online.
+        /// Makes a device of the stand-in's model (408D: 4 in, 8 out, type 1) current, adding it
+        /// through File › Add Device when none is listed, then searches and logs in through the
+        /// login view as a user does; returns once the device is online.
         /// </summary>
         public static void Connect(string account = "admin", string pin = "1234")
         {
-            if (Online())
+            DeviceMode device = Ui(() => DeviceList().Controls.OfType<DeviceMode>().FirstOrDefault(d => d.recContent == "408D")) ?? AddDevice("408D");
+            Call(device, "DeviceMode_Click", device, EventArgs.Empty);
+            if (Ui(() => device.isOnline))
             {
                 return;
             }
-            SplitContainer list = Field<SplitContainer>(Main, "splitContainerEx1");
-            if (Ui(() => list.Panel1.Controls.Count) == 0)
-            {
-                Ui(() => Field<ToolStripMenuItem>(Main, "menu_file_add").DropDownItems[0].PerformClick());
-                WaitFor(() => list.Panel1.Controls.Count > 0, "the added device");
-            }
+            // The link tests log in to the stand-in without a thumbnail; a login here starts offline.
+            Ui(() => DevManager.keyValuePairs_OnlineList.Clear());
             LoginView login = UserControlBaseBackground.loginView;
             Panel rows = Field<Panel>(login, "panel_deviceList");
             Call(login, "Pic_MouseDown", null, null);
-            WaitFor(() => rows.Controls.Count > 0, "the search reply");
-            Call(rows.Controls[0], "DeviceMode2_DoubleClick", null, EventArgs.Empty);
+            WaitFor(() => rows.Controls.Cast<Control>().Any(c => c.Visible), "the search reply");
             Ui(() =>
             {
+                Control row = rows.Controls.Cast<Control>().First(c => c.Visible);
+                Call(row, "DeviceMode2_DoubleClick", row, EventArgs.Empty);
                 Field<TextBox>(login, "txt_name").Text = account;
                 Field<TextBox>(login, "txt_pwd").Text = pin;
+                Call(login, "Btn_ok_Click", null, EventArgs.Empty);
             });
-            Call(login, "Btn_ok_Click", null, EventArgs.Empty);
-            WaitFor(Online, "the login");
+            WaitFor(() => device.isOnline, "the login");
+        }
+
+        /// <summary>The left device list.</summary>
+        public static Panel DeviceList()
+        {
+            return Field<SplitContainer>(Main, "splitContainerEx1").Panel1;
+        }
+
+        /// <summary>Adds a device of the model through File › Add Device and makes its thumbnail current.</summary>
+        public static DeviceMode AddDevice(string model)
+        {
+            Panel list = DeviceList();
+            int count = Ui(() => list.Controls.Count);
+            Ui(() => Field<ToolStripMenuItem>(Main, "menu_file_add").DropDownItems[model].PerformClick());
+            WaitFor(() => list.Controls.Count > count, "the added device");
+            DeviceMode device = Ui(() => (DeviceMode)list.Controls[count]);
+            Call(device, "DeviceMode_Click", device, EventArgs.Empty);
+            return device;
         }
 
         public static bool Online()
