@@ -25,11 +25,6 @@ namespace Ixdenex.Tests
     {
         public EditJobsTests()
         {
-            if (Ui(() => Field<SplitContainer>(Main, "splitContainerEx1").Panel1.Controls.Count) == 0)
-            {
-                // Online only through another class's login without the window: log in through it.
-                DevManager.keyValuePairs_OnlineList["127.0.0.1"] = false;
-            }
             Connect();
         }
 
