@@ -131,7 +131,8 @@ namespace Ixdenex.app.SettingForm
                             CtrlBase.TotalCount = 0;
                             pro_rate.Visible = true;
                             progressBar1.Visible = false;
-                            LoadScene();
+                            // Loaded on the form's thread: the views and the form are changed from here, which Mono does not reliably allow from this thread.
+                            this.Invoke((MethodInvoker)LoadScene);
                             break;
                         case LoadFileType.XoverFirFile:
                             CtrlBase.TotalCount = 0;

@@ -73,6 +73,8 @@ namespace Ixdenex.app.UserControls
         /// </summary>
         private void InitCrtlLoaction()
         {
+            // The designer sizes may already be scaled by the font (AutoScaleMode.Font), so the rates use the control's own size.
+            _width = Width; _height = Height;
             pictureBoxes = new PictureBox[] { pic_btn_del, pic_btn_edit, pic_btn_add };
             foreach (var item in this.Controls)
             {

@@ -110,6 +110,8 @@ namespace Ixdenex.app.UserControls
         /// </summary>
         private void InitCrtlLoaction()
         {
+            // The designer sizes may already be scaled by the font (AutoScaleMode.Font), so the rates use the control's own size.
+            _width = Width; _height = Height;
             foreach (var item in this.Controls)
             {
                 Control c = item as Control;

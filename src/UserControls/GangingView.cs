@@ -371,10 +371,11 @@ namespace Ixdenex.app.UserControls
             foreach (Object obj in Controls)
             {
                 Control control = obj as Control;
-                float x_rate = (float)control.Location.X / _width;
-                float y_rate = (float)control.Location.Y / _height;
-                float width_rate = (float)control.Width / _width;
-                float height_rate = (float)control.Height / _height;
+                // The designer sizes may already be scaled by the font (AutoScaleMode.Font), so the rates use the view's own size.
+                float x_rate = (float)control.Location.X / Width;
+                float y_rate = (float)control.Location.Y / Height;
+                float width_rate = (float)control.Width / Width;
+                float height_rate = (float)control.Height / Height;
                 float[] rates = { x_rate, y_rate, width_rate, height_rate };
                 keyValuePairs_Rate.Add(control.Name, rates);
             }

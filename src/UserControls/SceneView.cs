@@ -402,9 +402,9 @@ namespace Ixdenex.app.UserControls
             Timer_load.Stop();
             if (!isLoadFileSuccess)
             {
-                isLoadFileSuccess = false;
                 ShowNotice("StpView_import", "MainForm_Scene_ExecuteFail");
             }
+            isLoadFileSuccess = false;
         }
         #endregion
 
@@ -741,6 +741,8 @@ namespace Ixdenex.app.UserControls
         //初始化各button控件离容器长宽的百分比
         private void InitCrtlLoaction()
         {
+            // The designer sizes may already be scaled by the font (AutoScaleMode.Font), so the rates use the control's own size.
+            _width = Width; _height = Height;
             foreach (Control ctrl in Controls)
             {
                 float[] loctionRate = new float[]{ (float)ctrl.Location.X / (float)_width, (float)ctrl.Location.Y / (float)_height,

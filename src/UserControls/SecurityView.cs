@@ -38,6 +38,8 @@ namespace Ixdenex.app.UserControls
 
             private void InitCrtlLoaction()
             {
+                // The designer sizes may already be scaled by the font (AutoScaleMode.Font), so the rates use the control's own size.
+                _width = Width; _height = Height;
                 float[] value = null;
 
                 foreach (Control control in Controls)

@@ -29,6 +29,7 @@ namespace Ixdenex.app.View.SimpleView
         {
             InitializeComponent();
             MainForm.EventHandler_settingView += EventHandler_settingView;
+            this.SizeChanged += SettingView_SizeChanged;
             ChangeLanguage(g_rs_man, g_cul);
             this.InOrOut = EViewType.ViewNull;
         }
@@ -40,6 +41,26 @@ namespace Ixdenex.app.View.SimpleView
         {
             this.BringToFront();
             this.Refresh();
+        }
+
+        /// <summary>
+        /// Mono lays out no hidden page, so while this page is hidden the tabs and the views are
+        /// sized here (the account list places its rows at login, with the page hidden). The tab
+        /// row counts in DisplayRectangle only once the tabs have a handle.
+        /// </summary>
+        private void SettingView_SizeChanged(object sender, EventArgs e)
+        {
+            if (Visible || Parent == null || !Parent.IsHandleCreated)
+            {
+                return;
+            }
+            IntPtr handle = tab_setting.Handle;
+            tab_setting.Size = ClientSize;
+            foreach (TabPage page in tab_setting.TabPages)
+            {
+                page.Bounds = tab_setting.DisplayRectangle;
+                page.Controls[0].Size = page.ClientSize;
+            }
         }
 
         public override void ChangeLanguage(ResourceManager g_rs_man, CultureInfo g_cul)
