@@ -1194,7 +1194,9 @@ namespace Ixdenex.app
                 if (!isUpgradeSuccess)
                 {
                     Thread.Sleep(2000);
-                    isTimeOut();
+                    // The loop runs on the dialog's worker thread; closing it and the notice
+                    // belong to the window's thread.
+                    this.Invoke((MethodInvoker)isTimeOut);
                 }
             }
         }

@@ -161,11 +161,15 @@ namespace Ixdenex.app.SettingForm
         //升级设备后监听设备事件
         private void UpgradeProcess()
         {
-            label1.Text = BaseView.g_rs_man.GetString("Upgrating_tip", BaseView.g_cul);
-            lbl_rate.Visible = false;
-            pro_rate.Visible = false;
-            progressBar1.Visible = true;
-            progressBar1.Location = new Point(pro_rate.Location.X, pro_rate.Location.Y);
+            // The controls belong to the dialog's thread; only the send loop runs on this one.
+            this.Invoke((MethodInvoker)(() =>
+            {
+                label1.Text = BaseView.g_rs_man.GetString("Upgrating_tip", BaseView.g_cul);
+                lbl_rate.Visible = false;
+                pro_rate.Visible = false;
+                progressBar1.Visible = true;
+                progressBar1.Location = new Point(pro_rate.Location.X, pro_rate.Location.Y);
+            }));
             EventHandler_UpGrading(null, null);
         }
         //加载滑动开始
