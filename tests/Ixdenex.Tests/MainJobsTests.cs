@@ -54,7 +54,7 @@ namespace Ixdenex.Tests
         public void DevicesAreAddedSelectedScrolledAndRemoved()
         {
             Connect();
-            Panel list = Ui(() => Field<SplitContainer>(Main, "splitContainerEx1").Panel1);
+            Panel list = DeviceList();
             DeviceMode online = Ui(() => list.Controls.Cast<DeviceMode>().First(d => d.isOnline));
             DeviceMode added = AddThumbnail();
             Selecting(() => Call(added, "DeviceMode_Click", added, EventArgs.Empty));
@@ -78,7 +78,8 @@ namespace Ixdenex.Tests
             Call(Main, "MainForm_MouseWheel", list, new MouseEventArgs(MouseButtons.None, 0, 0, 0, -120));
             Assert.Equal(top - 2, Ui(() => list.Controls[0].Top));
 
-            DevManager.keyValuePairs_OnlineList["127.0.0.1"] = false;
+            // The device stops answering.
+            Ui(() => DevManager.keyValuePairs_OnlineList["127.0.0.1"] = false);
             WaitFor(() => !online.isOnline, "the device offline");
             DeviceMode other;
             while ((other = Ui(() => list.Controls.Cast<DeviceMode>().FirstOrDefault(d => d != online))) != null)
@@ -205,14 +206,15 @@ namespace Ixdenex.Tests
             LoginView login = UserControlBaseBackground.loginView;
             Panel rows = Field<Panel>(login, "panel_deviceList");
             Call(login, "Pic_MouseDown", null, null);
-            WaitFor(() => rows.Controls.Count > 0, "the search reply");
-            Call(rows.Controls[0], "DeviceMode2_DoubleClick", null, EventArgs.Empty);
+            WaitFor(() => rows.Controls.Cast<Control>().Any(c => c.Visible), "the search reply");
             Ui(() =>
             {
+                Control row = rows.Controls.Cast<Control>().First(c => c.Visible);
+                Call(row, "DeviceMode2_DoubleClick", row, EventArgs.Empty);
                 Field<TextBox>(login, "txt_name").Text = account;
                 Field<TextBox>(login, "txt_pwd").Text = pin;
+                Call(login, "Btn_ok_Click", null, EventArgs.Empty);
             });
-            Call(login, "Btn_ok_Click", null, EventArgs.Empty);
         }
 
         /// <summary>
@@ -230,7 +232,7 @@ namespace Ixdenex.Tests
 
         private static DeviceMode AddThumbnail()
         {
-            Panel list = Ui(() => Field<SplitContainer>(Main, "splitContainerEx1").Panel1);
+            Panel list = DeviceList();
             int before = Ui(() => list.Controls.Count);
             Ui(() => Field<ToolStripMenuItem>(Main, "menu_file_add").DropDownItems[0].PerformClick());
             WaitFor(() => list.Controls.Count == before + 1, "the added device");
@@ -275,11 +277,12 @@ namespace Ixdenex.Tests
             File.WriteAllBytes(file, Enumerable.Range(0, size).Select(i => (byte)i).ToArray());
             Post(() => upgrade.PerformClick());
             ChooseFile(file);
-            Dialog<LoadingForm>();
             NoticeForm notice = Dialog<NoticeForm>(10000);
             string content = Field<string>(notice, "content");
             Ui(() => notice.Close());
-            WaitFor(() => !Application.OpenForms.OfType<LoadingForm>().Any(f => f.Visible), "the progress dialog closed");
+            // The progress dialog, whose loading starts the send loop, is closed with the result.
+            LoadingForm progress = Field<LoadingForm>(Main, "loadingForm");
+            Assert.True(Ui(() => progress.loadFileType == LoadingForm.LoadFileType.Upgrade && !progress.Visible));
             File.Delete(file);
             return content;
         }
@@ -312,7 +315,8 @@ namespace Ixdenex.Tests
     /// <summary>
     /// File › Quit answered yes. Closing ends the process (Environment.Exit), so the window runs
     /// in a second test run (without the stand-in, which closing does not need); this run checks
-    /// that the second one ended through closing and that the splitter positions were saved.
+    /// that the second one ended through closing and that the splitter positions were saved (the
+    /// shared config file is put back after).
     /// </summary>
     public class QuitTests
     {
@@ -331,7 +335,7 @@ namespace Ixdenex.Tests
                 Post(() => Field<ToolStripMenuItem>(Main, "menu_file_quit").PerformClick());
                 MainJobsTests.Click(Field<Control>(Dialog<NoticeForm2>(), "btn_ok"));
                 System.Threading.Thread.Sleep(10000);
-                Assert.True(false, "the program did not end");
+                Assert.Fail("the program did not end");
             }
 
             string dir = AppDomain.CurrentDomain.BaseDirectory;
@@ -348,13 +352,14 @@ namespace Ixdenex.Tests
             {
                 using (Process run = Process.Start(start))
                 {
-                    System.Threading.Tasks.Task<string> output = run.StandardOutput.ReadToEndAsync();
+                    run.StandardOutput.ReadToEndAsync();
                     if (!run.WaitForExit(60000))
                     {
                         run.Kill();
                         run.WaitForExit();
                     }
-                    Assert.True(run.HasExited && run.ExitCode == 0 && !output.Result.Contains("Total:"), "closing did not end the program: " + output.Result);
+                    // A run that ends by itself fails its one test (exit code 1).
+                    Assert.Equal(0, run.ExitCode);
                 }
                 string text = File.ReadAllText(config);
                 Assert.Contains("<spliter1>251</spliter1>", text);
