@@ -2,7 +2,8 @@
  * The state of the device stand-in and its answer to each command: identity and factory accounts
  * from the command line; accounts, network settings, scene, presets, lock, standby time,
  * language, firmware upload and FIR coefficients as the commands change them. Replies carry
- * Index_ID 1 (from the device), except a preset-save reply, which echoes the request's 2.
+ * Index_ID 1 (from the device), except a preset-save reply, which echoes the request's 2, and a
+ * channel name, which is echoed as it came.
  */
 using System;
 using System.Collections.Generic;
@@ -163,6 +164,9 @@ namespace DeviceStandIn
                     break;
                 case CmdCode.FirRead:
                     FirRead(payload, replies);
+                    break;
+                case CmdCode.ChnName:
+                    replies.Add(DataPack.Pack(code, payload));
                     break;
                 case CmdCode.DspData:
                     replies.AddRange(DspState.Write(parameters, payload));
