@@ -731,7 +731,8 @@ namespace Ixdenex.app.View.SimpleView
             // GEQSetView
             // 
             this.AutoScaleDimensions = new SizeF(7F, 17F);
-            this.AutoScaleMode = AutoScaleMode.Font;
+            // The bands are placed in code at design coordinates, so the designer's controls keep theirs too.
+            this.AutoScaleMode = AutoScaleMode.None;
             this.Controls.Add(this.panel1);
             this.Name = "GEQSetView";
             this.Size = new Size(809, 335);
