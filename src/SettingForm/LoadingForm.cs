@@ -192,7 +192,8 @@ namespace Ixdenex.app.SettingForm
         private void LoadXoverFir()
         {
             EventHandler_XoverFir(null, null);
-            Close();
+            // Closed on the form's own thread, as after a scene file.
+            this.BeginInvoke((MethodInvoker)this.Close);
         }
         //加载场景文件
         private void LoadScene()

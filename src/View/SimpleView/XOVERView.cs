@@ -183,7 +183,10 @@ namespace Ixdenex.app.View.SimpleView
                 CtrlBase.TotalCount++;
                 if (loadingForm != null)
                 {
-                    loadingForm.Load_CurrRate(CtrlBase.TotalCount);
+                    // This runs on the loading window's worker thread; the window is updated on its own.
+                    int count = CtrlBase.TotalCount;
+                    LoadingForm form = loadingForm;
+                    form.BeginInvoke((MethodInvoker)(() => form.Load_CurrRate(count)));
                 }
             }
         }
