@@ -19,6 +19,7 @@ namespace Ixdenex.Tests
     public static class MainWindow
     {
         private static MainForm form;
+        private static Thread ui;
 
         public static MainForm Main
         {
@@ -27,7 +28,7 @@ namespace Ixdenex.Tests
                 if (form == null)
                 {
                     ManualResetEventSlim ready = new ManualResetEventSlim();
-                    Thread ui = new Thread(() =>
+                    ui = new Thread(() =>
                     {
                         Application.Idle += (s, e) =>
                         {
@@ -103,6 +104,11 @@ namespace Ixdenex.Tests
         public static void Stop()
         {
             form?.Invoke((Action)Application.ExitThread);
+            // A loop left running keeps the test domain from unloading, and the run never ends.
+            if (ui != null && !ui.Join(10000))
+            {
+                ui.Abort();
+            }
         }
 
         /// <summary>Runs on the window's thread and waits for it.</summary>
