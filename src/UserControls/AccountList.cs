@@ -159,7 +159,7 @@ namespace Ixdenex.app.UserControls
                     CtrlBase.ShowNotice("DelAccount", "Mod_Error2");
                     return;
                 }
-                if (LoginView.currUser == accountForm.oldname)
+                if (SecurityView.curr_account == accountForm.oldname)
                 {
                     CtrlBase.ShowNotice("DelAccount", "Del_Error");
                     return;
