@@ -98,7 +98,8 @@ namespace Ixdenex.app.UserControls
                 rs.MouseLeave += Chk_MouseLeave;
                 rs.MouseDown += CheckedButton_channel_MouseDown;
             }
-          
+            // The mode buttons are hidden: the page starts in the designer's channel mode.
+            isChannelSelect = checkedButton_channel.Checked;
             init_In_out_Chk();
         }
 

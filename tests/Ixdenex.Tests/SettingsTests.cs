@@ -124,7 +124,7 @@ namespace Ixdenex.Tests
         {
             Connect();
             GangingView ganging = Field<GangingView>(OpenSettings(2), "gangingView");
-            Call(ganging, "CheckedButton_channel_MouseDown", Field<CheckedButton>(ganging, "checkedButton_channel"), Left);
+            Assert.True(Ui(() => CtrlBase.isChannelSelect), "the page starts in channel mode, where a row draws its channel buttons");
             GangEx row = Ui(() => Field<Panel>(ganging, "panel_gangList").Controls.OfType<GangEx>().Single(g => (string)g.Tag == CtrlBase.CurrDevTimeStamp));
             InputViewData in1 = Chan<InputViewData>("inputter", 0);
             InputViewData in2 = Chan<InputViewData>("inputter", 1);
