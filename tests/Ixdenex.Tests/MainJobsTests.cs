@@ -200,23 +200,6 @@ namespace Ixdenex.Tests
             Click(Field<Control>(form, "checkedButton2"));
         }
 
-        /// <summary>Logs in again through the login view, as MainWindow.Connect does.</summary>
-        private static void LogIn(string account, string pin)
-        {
-            LoginView login = UserControlBaseBackground.loginView;
-            Panel rows = Field<Panel>(login, "panel_deviceList");
-            Call(login, "Pic_MouseDown", null, null);
-            WaitFor(() => rows.Controls.Cast<Control>().Any(c => c.Visible), "the search reply");
-            Ui(() =>
-            {
-                Control row = rows.Controls.Cast<Control>().First(c => c.Visible);
-                Call(row, "DeviceMode2_DoubleClick", row, EventArgs.Empty);
-                Field<TextBox>(login, "txt_name").Text = account;
-                Field<TextBox>(login, "txt_pwd").Text = pin;
-                Call(login, "Btn_ok_Click", null, EventArgs.Empty);
-            });
-        }
-
         /// <summary>
         /// Runs a step that makes a device current and waits until the window has taken it: the
         /// select handler ends by setting the lock button's picture (its DoEvents would otherwise

@@ -61,6 +61,13 @@ namespace Ixdenex.Tests
             }
             // The link tests log in to the stand-in without a thumbnail; a login here starts offline.
             Ui(() => DevManager.keyValuePairs_OnlineList.Clear());
+            LogIn(account, pin);
+            WaitFor(() => device.isOnline, "the login");
+        }
+
+        /// <summary>Searches on the login view and logs in to the row found, as a user does.</summary>
+        public static void LogIn(string account, string pin)
+        {
             LoginView login = UserControlBaseBackground.loginView;
             Panel rows = Field<Panel>(login, "panel_deviceList");
             Call(login, "Pic_MouseDown", null, null);
@@ -73,7 +80,6 @@ namespace Ixdenex.Tests
                 Field<TextBox>(login, "txt_pwd").Text = pin;
                 Call(login, "Btn_ok_Click", null, EventArgs.Empty);
             });
-            WaitFor(() => device.isOnline, "the login");
         }
 
         /// <summary>The left device list.</summary>

@@ -287,18 +287,7 @@ namespace Ixdenex.Tests
         private static void LogInAgain()
         {
             Call(Main, "Pic_MouseDown", Field<PictureBox>(Main, "pic_accout"), Left);
-            LoginView login = UserControlBaseBackground.loginView;
-            Panel devices = Field<Panel>(login, "panel_deviceList");
-            Call(login, "Pic_MouseDown", null, null);
-            WaitFor(() => devices.Controls.Cast<Control>().Any(c => c.Visible), "the search reply");
-            Ui(() =>
-            {
-                Control device = devices.Controls.Cast<Control>().First(c => c.Visible);
-                Call(device, "DeviceMode2_DoubleClick", device, EventArgs.Empty);
-                Field<TextBox>(login, "txt_name").Text = "admin";
-                Field<TextBox>(login, "txt_pwd").Text = "1234";
-                Call(login, "Btn_ok_Click", null, EventArgs.Empty);
-            });
+            LogIn("admin", "1234");
             Panel rows = Field<Panel>(Field<SecurityView>(UserControlBaseBackground.settingView, "securityView"), "pnl_list");
             WaitFor(() => rows.Controls.Count > 0, "the account list");
         }
