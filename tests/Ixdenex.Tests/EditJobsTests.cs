@@ -31,7 +31,7 @@ namespace Ixdenex.Tests
         [Fact]
         public void GainViewsSendTypedAndSteppedGainsAndRefuseOnesBeyondTheRange()
         {
-            GainView in4 = Field<Panel>(Open("pic_in_gain"), "pnl_gains").Controls.OfType<GainView>().Single(g => (int)g.Tag == 3);
+            GainView in4 = Field<Panel>(Open<BaseView>("pic_in_gain"), "pnl_gains").Controls.OfType<GainView>().Single(g => (int)g.Tag == 3);
             TextBox box = Field<TextBox>(in4, "myTextBox_Gain");
             Enter(box, "13");
             Assert.Equal(new object[] { "0.0", 0 }, Ui(() => new object[] { box.Text, in4.inpViewData.ChanGain.Value }));
@@ -39,7 +39,7 @@ namespace Ixdenex.Tests
             Echo("USBGainDataResEvent", () => Press(Field<PictureBox>(in4, "pic_Add")), DspChnnAddress.GainAddr[3], d => Word(d, 0) == -600);
             Enter(box, "0");
 
-            GainView out3 = Field<Panel>(Open("pic_out_gain"), "pnl_gains").Controls.OfType<GainView>().Single(g => (int)g.Tag == 2);
+            GainView out3 = Field<Panel>(Open<BaseView>("pic_out_gain"), "pnl_gains").Controls.OfType<GainView>().Single(g => (int)g.Tag == 2);
             Echo("USBGainDataResEvent", () => Enter(Field<TextBox>(out3, "myTextBox_Gain"), "-3"), DspChnnAddress.GainAddr[6], d => Word(d, 0) == -300);
             Enter(Field<TextBox>(out3, "myTextBox_Gain"), "0");
         }
@@ -48,7 +48,7 @@ namespace Ixdenex.Tests
         public void CompressorSendsItsSettingsAndItsDiagramFollows()
         {
             PickInput(0);
-            Dynamics(Open("pic_in_comp"), "compDiagram", "InCompDataResEvent", DspChnnAddress.CompAddr[0], DspChnnAddress.CompKeepDecay[0], DspChnnAddress.CompDecay[0]);
+            Dynamics(Open<BaseView>("pic_in_comp"), "compDiagram", "InCompDataResEvent", DspChnnAddress.CompAddr[0], DspChnnAddress.CompKeepDecay[0], DspChnnAddress.CompDecay[0]);
         }
 
         [Fact]
@@ -145,13 +145,13 @@ namespace Ixdenex.Tests
             PickOutput(2);
             Assert.Equal(new object[] { 2, 2, 2 }, Ui(() => new object[]
             {
-                ((CompSetView)Open("pic_in_comp")).CompViewData.ChanNumber,
-                ((LimiterSetView)Open("pic_out_limiter")).LimViewData.ChanNumber,
-                ((EqViewData)Open("pic_out_peq").ViewData).ChanNumber,
+                Open<CompSetView>("pic_in_comp").CompViewData.ChanNumber,
+                Open<LimiterSetView>("pic_out_limiter").LimViewData.ChanNumber,
+                ((EqViewData)Open<BaseView>("pic_out_peq").ViewData).ChanNumber,
             }));
             Assert.EndsWith("In3", Ui(() => Field<ToolStripMenuItem>(Main, "menu_edit_INchannel").Text));
             Assert.EndsWith("Out3", Ui(() => Field<ToolStripMenuItem>(Main, "menu_edit_OUTchannel").Text));
-            Assert.EndsWith("[3]", Ui(() => Field<Label>(Open("pic_out_gain"), "lbl_Gain").Text));
+            Assert.EndsWith("[3]", Ui(() => Field<Label>(Open<BaseView>("pic_out_gain"), "lbl_Gain").Text));
         }
 
         [Fact]
@@ -169,11 +169,11 @@ namespace Ixdenex.Tests
             Click(Field<CheckedButton>(comp, "checkedButton_FlattenAll"));
 
             OutputView out1 = Strip<OutputView>("pnl_output", 0);
-            CheckedButton cell = Field<CheckedButton[,]>(Open("pic_mix"), "_checkedButton")[0, 0];
+            CheckedButton cell = Field<CheckedButton[,]>(Open<BaseView>("pic_mix"), "_checkedButton")[0, 0];
             Press(cell);
             Click(cell);
             WaitFor(() => Field<LevelDisplay>(out1, "levelDisplay_Meter").CurrentValue == -1200, "the output meter");
-            TextBox threshold = Field<TextBox>(Open("pic_out_limiter"), "myTextBox_ThresHold");
+            TextBox threshold = Field<TextBox>(Open<BaseView>("pic_out_limiter"), "myTextBox_ThresHold");
             Enter(threshold, "-20");
             WaitFor(() => Field<LevelDisplay>(out1, "levelDisplay_GR").CurrentValue == -800 && Field<Label>(out1, "lbl_tip").BackColor == Color.Yellow, "the limiter's gain reduction");
             Assert.Equal(22 / 30f, (float)Call(Field<LevelDisplay>(out1, "levelDisplay_GR"), "Fraction", -800f), 3);
@@ -193,27 +193,11 @@ namespace Ixdenex.Tests
             Echo("ChnMuteEvent", () => Click(outMute), DspChnnAddress.MuteAddr[5], d => Word(d, 0) == 0);
             Click(outMute);
 
-            RidioBtn source = Field<RidioBtn[]>(Open("pic_in_IO"), "_ridioBtns")[0];
+            RidioBtn source = Field<RidioBtn[]>(Open<BaseView>("pic_in_IO"), "_ridioBtns")[0];
             Echo("USBRouteDataResEvent", () => Click(Field<CheckedButton>(source, "chkbtn_dante")), DspChnnAddress.MixAddr[0], d => Word(d, 0) == 1);
             Assert.True(Ui(() => Field<PictureBox>(in1, "pic_dante").Visible));
             Click(Field<CheckedButton>(source, "chkbtn_In"));
             WaitFor(() => !Field<PictureBox>(in1, "pic_dante").Visible, "the analog source");
-        }
-
-        private static BaseView Open(string block)
-        {
-            Ui(() => FlowView.EventHandler_FlowPoress(block, null));
-            return (BaseView)BaseConfigView.keyValuePairs_Add_FlowView[block];
-        }
-
-        private static T Open<T>(string block) where T : BaseView
-        {
-            return (T)Open(block);
-        }
-
-        private static T Strip<T>(string panel, int channel) where T : Control
-        {
-            return Ui(() => Field<Panel>(Main, panel).Controls.OfType<T>().Single(s => (int)s.Tag == channel));
         }
 
         /// <summary>Picks a channel by pressing its strip.</summary>
@@ -237,11 +221,6 @@ namespace Ixdenex.Tests
         private static void Press(Control control, int x = 2, int y = 2)
         {
             Call(control, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
-        }
-
-        private static void Click(Control control)
-        {
-            Call(control, "OnClick", EventArgs.Empty);
         }
 
         private static object Property(object owner, string name)

@@ -178,16 +178,6 @@ namespace Ixdenex.Tests
             Assert.True(Ui(() => Main.Visible), "answering no keeps the window");
         }
 
-        internal static string Text(string key)
-        {
-            return BaseView.g_rs_man.GetString(key, BaseView.g_cul);
-        }
-
-        internal static void Click(Control control)
-        {
-            Call(control, "OnClick", EventArgs.Empty);
-        }
-
         private static void Unlock(string account, string pin)
         {
             Post(() => Call(Main, "Pic_MouseDown", Field<PictureBox>(Main, "pic_lock"), LeftClick));
@@ -270,29 +260,6 @@ namespace Ixdenex.Tests
             return content;
         }
 
-        /// <summary>Types the path into Mono's own open-file dialog and clicks Open.</summary>
-        private static void ChooseFile(string path)
-        {
-            Form chooser = null;
-            WaitFor(() => (chooser = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm")) != null, "the file dialog");
-            Ui(() =>
-            {
-                Stack<Control> controls = new Stack<Control>(chooser.Controls.Cast<Control>());
-                while (controls.Count > 0)
-                {
-                    Control control = controls.Pop();
-                    if (control.GetType() == typeof(ComboBox) && ((ComboBox)control).DropDownStyle == ComboBoxStyle.DropDown)
-                    {
-                        control.Text = path;
-                    }
-                    foreach (Control child in control.Controls)
-                    {
-                        controls.Push(child);
-                    }
-                }
-                ((Button)chooser.AcceptButton).PerformClick();
-            });
-        }
     }
 
     /// <summary>
@@ -316,7 +283,7 @@ namespace Ixdenex.Tests
                     Field<SplitContainer>(Main, "splitContainerEx2").SplitterDistance = 401;
                 });
                 Post(() => Field<ToolStripMenuItem>(Main, "menu_file_quit").PerformClick());
-                MainJobsTests.Click(Field<Control>(Dialog<NoticeForm2>(), "btn_ok"));
+                Click(Field<Control>(Dialog<NoticeForm2>(), "btn_ok"));
                 System.Threading.Thread.Sleep(10000);
                 Assert.Fail("the program did not end");
             }

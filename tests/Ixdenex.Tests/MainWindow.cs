@@ -106,6 +106,47 @@ namespace Ixdenex.Tests
             return DevManager.keyValuePairs_OnlineList.TryGetValue("127.0.0.1", out online) && online;
         }
 
+        /// <summary>A string of the program's current string table.</summary>
+        public static string Text(string key)
+        {
+            return BaseView.g_rs_man.GetString(key, BaseView.g_cul);
+        }
+
+        /// <summary>Clicks a control as the mouse does.</summary>
+        public static void Click(Control control)
+        {
+            Call(control, "OnClick", EventArgs.Empty);
+        }
+
+        /// <summary>Opens the view of a flow-bar block by a click on the block.</summary>
+        public static T Open<T>(string key) where T : Control
+        {
+            FlowView flow = Field<FlowView>(Main, "flowView");
+            Call(flow, "Block_MouseDown", Ui(() => flow.Controls[key]), new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            T view = (T)BaseConfigView.keyValuePairs_Add_FlowView[key];
+            Assert.True(Ui(() => view.Visible), key + " shows its view");
+            return view;
+        }
+
+        /// <summary>The strip of a channel in the input or output strip panel.</summary>
+        public static T Strip<T>(string panel, int channel) where T : Control
+        {
+            return Ui(() => Field<Panel>(Main, panel).Controls.OfType<T>().Single(s => (int)s.Tag == channel));
+        }
+
+        /// <summary>Types a path into the open file dialog (Mono's own form) and presses its Open/Save button.</summary>
+        public static void ChooseFile(string path)
+        {
+            Form dialog = null;
+            WaitFor(() => (dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible)) != null, "the file dialog");
+            object owner = Field<object>(dialog, "owner");
+            Ui(() =>
+            {
+                Field<ComboBox>(owner, "fileNameComboBox").Text = path;
+                Field<Button>(owner, "openSaveButton").PerformClick();
+            });
+        }
+
         /// <summary>Ends the window's message loop, so the run can end (called by the stand-in fixture).</summary>
         public static void Stop()
         {

@@ -204,11 +204,6 @@ namespace Ixdenex.Tests
             return (T)BaseConfigView.keyValuePairs_DataSource[CtrlBase.CurrDevTimeStamp][source][channel];
         }
 
-        private static string Text(string key)
-        {
-            return BaseView.g_rs_man.GetString(key, BaseView.g_cul);
-        }
-
         /// <summary>Presses a scene-page button as the mouse does, without waiting: it may open a dialog.</summary>
         private static void Press(SceneView view, string button)
         {
@@ -225,19 +220,6 @@ namespace Ixdenex.Tests
         private static object Invoke(object owner, string name, params object[] args)
         {
             return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
-        }
-
-        /// <summary>Types a path into the open file dialog (Mono's own form) and presses its Open/Save button.</summary>
-        private static void ChooseFile(string path)
-        {
-            Form dialog = null;
-            WaitFor(() => (dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible)) != null, "the file dialog");
-            object owner = Field<object>(dialog, "owner");
-            Ui(() =>
-            {
-                Field<ComboBox>(owner, "fileNameComboBox").Text = path;
-                Field<Button>(owner, "openSaveButton").PerformClick();
-            });
         }
 
         /// <summary>Waits for the program's notice, closes it and returns its message.</summary>

@@ -41,10 +41,10 @@ namespace Ixdenex.Tests
         {
             Dictionary<string, object> views = BaseConfigView.keyValuePairs_Add_FlowView;
 
-            ClickFlow("pic_in_gain");
+            Open<Control>("pic_in_gain");
             Assert.Equal(new[] { "pic_in_gain" }, Ui(() => views.Keys.Where(k => ((Control)views[k]).Visible).ToArray()));
 
-            ClickFlow("pic_out_limiter");
+            Open<Control>("pic_out_limiter");
             Assert.Equal(new[] { "pic_out_limiter" }, Ui(() => views.Keys.Where(k => ((Control)views[k]).Visible).ToArray()));
         }
 
@@ -68,16 +68,6 @@ namespace Ixdenex.Tests
                 Signal("CONT", standIn);
             }
             Assert.False(Online());
-        }
-
-        private static void ClickFlow(string key)
-        {
-            Ui(() =>
-            {
-                Control block = Field<FlowView>(Main, "flowView").Controls[key];
-                typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(block, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
-            });
         }
 
         private static int VisibleStrips(string panel)

@@ -108,13 +108,7 @@ namespace Ixdenex.Tests
             {
                 string[] device = Read(fir);
                 Post(() => Field<Button>(fir, "button1").PerformClick());
-                WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "DialogForm"), "the file dialog");
-                Ui(() =>
-                {
-                    CommonDialog open = Field<CommonDialog>(Application.OpenForms.Cast<Form>().First(f => f.GetType().Name == "DialogForm"), "owner");
-                    Field<ComboBox>(open, "fileNameComboBox").Text = file;
-                    Field<Button>(open, "openSaveButton").PerformClick();
-                });
+                ChooseFile(file);
                 WaitFor(() => fir.fir_data != null && fir.fir_data[0] == "1.0", "the loaded coefficients");
                 float[] db = Field<float[]>(Field<FirMagnitude>(fir, "firMagnitude1"), "_values");
                 Assert.All(db, v => Assert.InRange(v, -0.01f, 0.01f));
@@ -131,31 +125,11 @@ namespace Ixdenex.Tests
             }
         }
 
-        /// <summary>Opens the view of a flow-bar block by a click on the block.</summary>
-        private static T Open<T>(string key) where T : Control
-        {
-            FlowView flow = Field<FlowView>(Main, "flowView");
-            Call(flow, "Block_MouseDown", Ui(() => flow.Controls[key]), new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
-            T view = (T)BaseConfigView.keyValuePairs_Add_FlowView[key];
-            Assert.True(Ui(() => view.Visible), key + " shows its view");
-            return view;
-        }
-
-        private static T Strip<T>(string panel, int channel) where T : Control
-        {
-            return Ui(() => Field<Panel>(Main, panel).Controls.OfType<T>().Single(c => c.Tag.ToString() == channel.ToString()));
-        }
-
         /// <summary>Makes a channel current by a click on its strip.</summary>
         private static void Select<T>(string panel, int channel, string handler) where T : Control
         {
             T strip = Strip<T>(panel, channel);
             Call(strip, handler, strip, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
-        }
-
-        private static void Click(Control control)
-        {
-            control.GetType().GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
         }
 
         private static void Rename(OutSetView view, TextBox name, string text)
