@@ -100,6 +100,15 @@ namespace Ixdenex.gui.UserControls
             ShowValue();
         }
 
+        /// <summary>A box bound to another value shows that value, also while it has the focus.</summary>
+        protected override void OnValueBound()
+        {
+            if (Value != null)
+            {
+                box.Text = FormatValue();
+            }
+        }
+
         /// <summary>The bound value as text.</summary>
         internal string FormatValue()
         {

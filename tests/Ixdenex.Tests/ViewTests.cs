@@ -64,6 +64,23 @@ namespace Ixdenex.Tests
         }
 
         [Fact]
+        public void DelayBoxShowsTheNewChannelsValueAndLeavingItWritesNothing()
+        {
+            Select<OutputView>("pnl_output", 1, "output_mouseDown");
+            DelaySetView view = Open<DelaySetView>("pic_out_delay");
+            MyTextBox msec = Field<MyTextBox>(view, "myTextBox_msec");
+            TextBox box = Field<TextBox>(msec, "box");
+            Ui(() => box.Focus());
+            Type(msec, "5");
+            Select<OutputView>("pnl_output", 0, "output_mouseDown");
+
+            Assert.Equal(new object[] { true, "0" }, Ui(() => new object[] { box.Focused, msec.MyText }));
+            Assert.ThrowsAny<Xunit.Sdk.XunitException>(() => Dsp(() => Ui(() => Field<TextBox>(Field<MyTextBox>(view, "myTextBox_meter"), "box").Focus()), DspChnnAddress.DelayAddr[4]));
+            Select<OutputView>("pnl_output", 1, "output_mouseDown");
+            Type(msec, "0");
+        }
+
+        [Fact]
         public void RaisingAGeqBandSendsItsGainTimesTen()
         {
             Select<InputView>("pnl_input", 0, "Input_mouseDown");
