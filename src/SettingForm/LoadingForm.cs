@@ -281,6 +281,7 @@ namespace Ixdenex.app.SettingForm
             catch
             {
                 DevManager.CurrentVertex.IsLoadSceneFile = false;//设置结束加载场景文件
+                this.DialogResult = DialogResult.Cancel;
             }
         }
         private void LoadingForm_Load(object sender, EventArgs e)

@@ -66,6 +66,30 @@ namespace Ixdenex.Tests
         }
 
         [Fact]
+        public void ImportingAFileThatIsNoSceneClosesTheLoadingWindowAndTellsTheFailure()
+        {
+            Connect();
+            SceneView scenes = Field<SceneView>(OpenSettings(), "sceneView");
+            InputViewData in1 = Chan<InputViewData>("inputter", 0);
+            Ui(() => in1.ChanGain.Value = -300);
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+            File.WriteAllText(file, "<notascene><x>1</x></notascene>");
+            try
+            {
+                Press(scenes, "btn_loadAs");
+                ChooseFile(file);
+                Assert.Equal(Text("MainForm_Scene_ExecuteFail"), CloseNotice());
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+            Assert.False(Ui(() => Application.OpenForms.OfType<LoadingForm>().Any(f => f.Visible)), "the loading window closed");
+            Assert.Equal(-300, Ui(() => in1.ChanGain.Value));
+            Ui(() => in1.ChanGain.Value = 0);
+        }
+
+        [Fact]
         public void PresetSavedInSlotThreeIsRecalledByTheDevice()
         {
             Connect();
