@@ -42,6 +42,7 @@ namespace DeviceStandIn
         private const int FirTaps = 512;
         private const int FirPackBytes = 40;
         private const int FirPacks = 52;
+        private const int MaxDatagram = 1400;
 
         private readonly string factoryName;
         private readonly byte[] mac;
@@ -127,11 +128,7 @@ namespace DeviceStandIn
                     replies.Add(Lock(client, payload));
                     break;
                 case CmdCode.ARMData:
-                    byte[] arm = ARMData(payload);
-                    if (arm != null)
-                    {
-                        replies.Add(arm);
-                    }
+                    ARMData(payload, replies);
                     break;
                 case CmdCode.Reset:
                     FactoryReset();
@@ -277,9 +274,10 @@ namespace DeviceStandIn
 
         /// <summary>
         /// 1 recall preset, 2 save preset, 3 standby time, 7 scene index of a scene file,
-        /// LANGUAGE_IDX language; each stored and echoed.
+        /// LANGUAGE_IDX language; each stored and echoed. A recall first sends the recalled
+        /// parameters, and the factory value of each one set that the preset does not hold.
         /// </summary>
-        private byte[] ARMData(byte[] payload)
+        private void ARMData(byte[] payload, List<byte[]> replies)
         {
             Protocal.ARMCmdData request = (Protocal.ARMCmdData)DataPack.ToStruct(payload, typeof(Protocal.ARMCmdData));
             Protocal.ARMCmdData reply = request;
@@ -288,7 +286,10 @@ namespace DeviceStandIn
             {
                 case 1:
                     Dictionary<ushort, byte[]> preset;
-                    parameters = presets.TryGetValue(request.ValueData, out preset) ? Copy(preset) : new Dictionary<ushort, byte[]>();
+                    Dictionary<ushort, byte[]> recalled = presets.TryGetValue(request.ValueData, out preset) ? Copy(preset) : new Dictionary<ushort, byte[]>();
+                    Dictionary<ushort, byte[]> factory = DspState.Factory();
+                    replies.AddRange(Datagrams(parameters.Keys.Where(k => !recalled.ContainsKey(k) && factory.ContainsKey(k)).Select(k => factory[k]).Concat(recalled.Values)));
+                    parameters = recalled;
                     scene = request.ValueData;
                     break;
                 case 2:
@@ -306,9 +307,9 @@ namespace DeviceStandIn
                     language = request.ValueData;
                     break;
                 default:
-                    return null;
+                    return;
             }
-            return Struct(CmdCode.ARMData, reply);
+            replies.Add(Struct(CmdCode.ARMData, reply));
         }
 
         /// <summary>
@@ -480,6 +481,28 @@ namespace DeviceStandIn
                 reply.FirData = new byte[FirPackBytes];
                 Array.Copy(all, pack * FirPackBytes, reply.FirData, 0, FirPackBytes);
                 replies.Add(Struct(CmdCode.FirRead, reply));
+            }
+        }
+
+        /// <summary>
+        /// Frames joined into datagrams of at most MaxDatagram bytes, so that hundreds of them
+        /// do not overrun the program's receive buffer.
+        /// </summary>
+        private static IEnumerable<byte[]> Datagrams(IEnumerable<byte[]> frames)
+        {
+            List<byte> datagram = new List<byte>();
+            foreach (byte[] frame in frames)
+            {
+                if (datagram.Count > 0 && datagram.Count + frame.Length > MaxDatagram)
+                {
+                    yield return datagram.ToArray();
+                    datagram.Clear();
+                }
+                datagram.AddRange(frame);
+            }
+            if (datagram.Count > 0)
+            {
+                yield return datagram.ToArray();
             }
         }
 

@@ -1,6 +1,7 @@
 /*
  * The DSP side of the device stand-in: it stores every DSP parameter the program writes (command
- * 0x01) by address, echoes each write, and computes the meter and gain-reduction packets it
+ * 0x01) by address, as the frame that echoes the write, echoes each write, knows the factory
+ * value of each address (the program's default model, encoded as the program sends it), and computes the meter and gain-reduction packets it
  * pushes about ten times a second to each logged-in client (MeterPush) from that stored state:
  * a fixed test signal per input plus the input's gain (a muted channel sits at the floor),
  * outputs from the stored mixer routing and gains plus the output's gain, and the gain
@@ -14,6 +15,8 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using Ixdenex.bas.Core;
+using Ixdenex.bas.Manager;
+using Ixdenex.bas.NetData;
 
 namespace DeviceStandIn
 {
@@ -31,15 +34,45 @@ namespace DeviceStandIn
         private const int Outputs = 8;
 
         /// <summary>
-        /// An EQ's bypass-all and a crossover corner's bypass are stored as the write's RecRule at
-        /// address | BypassKey, a graphic EQ's bandwidth at address | BandwidthKey.
+        /// An EQ's bypass-all is stored at address | BypassKey, a graphic EQ's bandwidth at
+        /// address | BandwidthKey, beside the bands' own writes at address.
         /// </summary>
         private const ushort BypassKey = 0x8000;
         private const ushort BandwidthKey = 0x4000;
 
+        private static Dictionary<ushort, byte[]> factory;
+
+        /// <summary>
+        /// The frames of the factory values, stored as Write stores them: every value of a new
+        /// Vertex (the program's default model) encoded by the program's ParamEncoder.
+        /// </summary>
+        public static Dictionary<ushort, byte[]> Factory()
+        {
+            if (factory == null)
+            {
+                factory = new Dictionary<ushort, byte[]>();
+                foreach (KeyValuePair<string, List<Ixdenex.bas.DspParams.BaseParam>> pair in new Vertex().DspParamDic)
+                {
+                    for (int i = 0; i < pair.Value.Count; i++)
+                    {
+                        foreach (INotifyValue value in pair.Value[i].GetNotifyValues())
+                        {
+                            Protocal.DSPCmdData cmd = ParamEncoder.Encode(pair.Key, pair.Value, i, value);
+                            if (cmd != null)
+                            {
+                                Write(factory, cmd.ToBytes());
+                            }
+                        }
+                    }
+                }
+            }
+            return factory;
+        }
+
         /// <summary>
         /// Stores one DSP write and returns the frames that echo it: one per address, or the
         /// whole write when all its addresses are one (the input-source word, one value per input).
+        /// Each echo is stored as the parameter's value.
         /// </summary>
         public static List<byte[]> Write(Dictionary<ushort, byte[]> parameters, byte[] payload)
         {
@@ -57,7 +90,6 @@ namespace DeviceStandIn
             {
                 byte[] record = new byte[size];
                 Array.Copy(cmd.values, i * size, record, 0, size);
-                Store(parameters, (DspCmdType)cmd.CommandType, cmd.RecRule, cmd.addrTab[i], record);
                 Protocal.DSPCmdData echo = new Protocal.DSPCmdData();
                 echo.Index_ID = 1;
                 echo.CommandType = cmd.CommandType;
@@ -65,12 +97,14 @@ namespace DeviceStandIn
                 echo.AddrCount = oneAddress ? cmd.AddrCount : (ushort)1;
                 echo.addrTab = oneAddress ? cmd.addrTab : new[] { cmd.addrTab[i] };
                 echo.values = record;
-                echoes.Add(DataPack.Pack((ushort)CmdCode.DspData, echo.ToBytes()));
+                byte[] frame = DataPack.Pack((ushort)CmdCode.DspData, echo.ToBytes());
+                Store(parameters, (DspCmdType)cmd.CommandType, cmd.RecRule, cmd.addrTab[i], frame);
+                echoes.Add(frame);
             }
             return echoes;
         }
 
-        private static void Store(Dictionary<ushort, byte[]> parameters, DspCmdType type, ushort rule, ushort address, byte[] record)
+        private static void Store(Dictionary<ushort, byte[]> parameters, DspCmdType type, ushort rule, ushort address, byte[] frame)
         {
             switch (type)
             {
@@ -78,20 +112,19 @@ namespace DeviceStandIn
                 case DspCmdType.Peq:
                     if (rule == 0)
                     {
-                        parameters[address] = record;
+                        parameters[address] = frame;
                     }
                     else if (rule == (ushort)Protocal.PeqRule.BooleanByPassFalse || rule == (ushort)Protocal.PeqRule.BooleanByPassTrue)
                     {
-                        parameters[(ushort)(address | BypassKey)] = BitConverter.GetBytes(rule);
+                        parameters[(ushort)(address | BypassKey)] = frame;
                     }
                     else if (type == DspCmdType.Geq)
                     {
-                        parameters[(ushort)(address | BandwidthKey)] = BitConverter.GetBytes((short)(rule - 1));
+                        parameters[(ushort)(address | BandwidthKey)] = frame;
                     }
                     break;
                 case DspCmdType.Xover:
-                    parameters[address] = record;
-                    parameters[(ushort)(address | BypassKey)] = BitConverter.GetBytes(rule);
+                    parameters[address] = frame;
                     break;
                 case DspCmdType.Compressor:
                 case DspCmdType.Expander:
@@ -99,11 +132,11 @@ namespace DeviceStandIn
                     // 0: settings, 1: attack or release; the other rules carry no setting.
                     if (rule <= 1)
                     {
-                        parameters[address] = record;
+                        parameters[address] = frame;
                     }
                     break;
                 default:
-                    parameters[address] = record;
+                    parameters[address] = frame;
                     break;
             }
         }
@@ -167,8 +200,8 @@ namespace DeviceStandIn
         /// </summary>
         private static int Reduction(Dictionary<ushort, byte[]> parameters, ushort address, int level, bool compressor)
         {
-            byte[] record;
-            if (!parameters.TryGetValue(address, out record) || record.Length < 6 || BitConverter.ToInt16(record, 4) != 0)
+            byte[] record = Record(parameters, address);
+            if (record == null || record.Length < 6 || BitConverter.ToInt16(record, 4) != 0)
             {
                 return 0;
             }
@@ -183,8 +216,21 @@ namespace DeviceStandIn
         /// <summary>The int16 at offset of the record stored at address, or fallback.</summary>
         private static int Word(Dictionary<ushort, byte[]> parameters, ushort address, int offset, int fallback)
         {
-            byte[] record;
-            return parameters.TryGetValue(address, out record) && record.Length >= offset + 2 ? BitConverter.ToInt16(record, offset) : fallback;
+            byte[] record = Record(parameters, address);
+            return record != null && record.Length >= offset + 2 ? BitConverter.ToInt16(record, offset) : fallback;
+        }
+
+        /// <summary>The values of the write stored at address, or null.</summary>
+        private static byte[] Record(Dictionary<ushort, byte[]> parameters, ushort address)
+        {
+            byte[] frame;
+            if (!parameters.TryGetValue(address, out frame))
+            {
+                return null;
+            }
+            Protocal.DSPCmdData data = new Protocal.DSPCmdData();
+            data.ParesStruct(DataPack.Unpack(frame)[0].Value);
+            return data.values;
         }
 
         private static int Clamp(int level)

@@ -110,6 +110,27 @@ namespace Ixdenex.Tests
         }
 
         [Fact]
+        public void RecalledPresetShowsItsGainsOnTheGainPage()
+        {
+            Connect();
+            SceneView scenes = Field<SceneView>(OpenSettings(), "sceneView");
+            InputViewData in1 = Chan<InputViewData>("inputter", 0);
+            InputViewData in2 = Chan<InputViewData>("inputter", 1);
+            Call(Field<SceneEx>(scenes, "sceneEx2"), "Lbl_scene_MouseDown", null, Left);
+            Ui(() => { in1.ChanGain.Value = -600; in2.ChanGain.Value = -300; });
+            Press(scenes, "saveBtn");
+            Assert.Equal(Text("Scene_SaveOK"), CloseNotice());
+
+            Ui(() => { in1.ChanGain.Value = -2000; in2.ChanGain.Value = -1000; });
+            Press(scenes, "loadBtn");
+            WaitFor(() => !Application.OpenForms.OfType<LoadingForm>().Any(f => f.Visible), "the device's recall reply to close the loading form");
+            Panel gains = Field<Panel>(Open<BaseView>("pic_in_gain"), "pnl_gains");
+            Assert.Equal(new[] { "-6.0", "-3.0" }, Ui(() => gains.Controls.OfType<GainView>().Where(g => (int)g.Tag < 2).OrderBy(g => (int)g.Tag)
+                .Select(g => Field<TextBox>(g, "myTextBox_Gain").Text).ToArray()));
+            Ui(() => { in1.ChanGain.Value = 0; in2.ChanGain.Value = 0; });
+        }
+
+        [Fact]
         public void AccountIsAddedAndTheLastAdministratorIsKept()
         {
             Connect();
