@@ -2393,7 +2393,7 @@ namespace Ixdenex.app
             if (noticeForm.ShowDialog() == DialogResult.OK)
             {
                 MainForm.isUpgradeSuccess = true;
-                System.Windows.Forms.Application.Exit();
+                this.Close();
             }
         }
 

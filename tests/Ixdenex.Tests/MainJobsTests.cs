@@ -291,7 +291,8 @@ namespace Ixdenex.Tests
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             string config = Path.Combine(dir, "config", "Ixdenex.sys.xml");
             byte[] saved = File.ReadAllBytes(config);
-            ProcessStartInfo start = new ProcessStartInfo("mono", "xunit.console.exe Ixdenex.Tests.dll -method " + typeof(QuitTests).FullName + "." + nameof(QuitConfirmedSavesTheSplittersAndEnds))
+            // -noappdomain: the program runs in the process's own domain, as when it is started, so its exit takes as long.
+            ProcessStartInfo start = new ProcessStartInfo("mono", "xunit.console.exe Ixdenex.Tests.dll -noappdomain -method " + typeof(QuitTests).FullName + "." + nameof(QuitConfirmedSavesTheSplittersAndEnds))
             {
                 WorkingDirectory = dir,
                 UseShellExecute = false,
@@ -303,7 +304,7 @@ namespace Ixdenex.Tests
                 using (Process run = Process.Start(start))
                 {
                     run.StandardOutput.ReadToEndAsync();
-                    if (!run.WaitForExit(60000))
+                    if (!run.WaitForExit(15000))
                     {
                         run.Kill();
                         run.WaitForExit();
