@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Ixdenex.app.View.SimpleView;
 
@@ -13,7 +14,13 @@ namespace Ixdenex.app.Lib
 
         private static IPasteable CurrentView()
         {
-            Control c = Form.ActiveForm?.ActiveControl;
+            // The focused control: down the active controls of the form that holds the focus
+            // (without a window manager no form is active), then up to its view.
+            Control c = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.ContainsFocus);
+            while (c is ContainerControl && ((ContainerControl)c).ActiveControl != null)
+            {
+                c = ((ContainerControl)c).ActiveControl;
+            }
             while (c != null && !(c is IPasteable))
             {
                 c = c.Parent;

@@ -83,6 +83,32 @@ namespace Ixdenex.Tests
         }
 
         [Fact]
+        public void RightClickMenuCopiesTheCompressorOfOneInputAndPastesItIntoAnother()
+        {
+            PickInput(0);
+            BaseView view = Open<BaseView>("pic_in_comp");
+            Enter(Field<TextBox>(view, "myTextBox_ThresHold"), "-15");
+            Enter(Field<TextBox>(view, "myTextBox_Ratio"), "3");
+            Menu(view, "Copy");
+            PickInput(1);
+            Echo("InCompDataResEvent", () => Menu(view, "Paste"), DspChnnAddress.CompAddr[1], d => Word(d, 0) == -1500 && Word(d, 1) == 300);
+            Assert.Equal(new[] { "-15.0", "3.0" }, Ui(() => new[] { Field<TextBox>(view, "myTextBox_ThresHold").Text, Field<TextBox>(view, "myTextBox_Ratio").Text }));
+            Click(Field<CheckedButton>(view, "checkedButton_FlattenAll"));
+            PickInput(0);
+            Click(Field<CheckedButton>(view, "checkedButton_FlattenAll"));
+        }
+
+        /// <summary>Opens the view's right-click menu and picks an item.</summary>
+        private static void Menu(Control view, string item)
+        {
+            Ui(() =>
+            {
+                view.ContextMenuStrip.Show(view, new System.Drawing.Point(20, 20));
+                view.ContextMenuStrip.Items[item].PerformClick();
+            });
+        }
+
+        [Fact]
         public void LimiterSendsThresholdAndReleaseAndItsDiagramFollows()
         {
             PickOutput(1);

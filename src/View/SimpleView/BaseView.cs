@@ -793,6 +793,9 @@ namespace Ixdenex.app.View.SimpleView
             {
                 Name = "Paste"
             });
+            // A right-click opens the menu and makes this view the one Copy and Paste act on.
+            ContextMenuStrip = RightMenu;
+            RightMenu.Opening += (s, e) => Focus();
             ResumeLayout(false);
 
             EnableDoubleBuffering();
