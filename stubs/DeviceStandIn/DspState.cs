@@ -1,9 +1,10 @@
 /*
  * The DSP side of the device stand-in: it stores every DSP parameter the program writes (command
  * 0x01) by address, as the frame that echoes the write, echoes each write, knows the factory
- * value of each address (the program's default model, encoded as the program sends it), and computes the meter and gain-reduction packets it
- * pushes about ten times a second to each logged-in client (MeterPush) from that stored state:
- * a fixed test signal per input plus the input's gain (a muted channel sits at the floor),
+ * value of each address (the program's default model, encoded as the program sends it), and
+ * computes the meter and gain-reduction packets it pushes about ten times a second to each
+ * logged-in client (MeterPush) from that stored state: a fixed test signal per input plus the
+ * input's gain (a muted channel sits at the floor),
  * outputs from the stored mixer routing and gains plus the output's gain, and the gain
  * reduction of compressor, expander and limiter from their stored threshold and ratio.
  * Levels and gains are dB x 100, as on the wire.
