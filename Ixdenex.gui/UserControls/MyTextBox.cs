@@ -105,8 +105,15 @@ namespace Ixdenex.gui.UserControls
         {
             if (Value != null)
             {
-                box.Text = FormatValue();
+                ShowText();
             }
+        }
+
+        /// <summary>Shows the value; the text counts as not edited by the user.</summary>
+        private void ShowText()
+        {
+            box.Text = FormatValue();
+            box.Modified = false;
         }
 
         /// <summary>The bound value as text.</summary>
@@ -116,11 +123,12 @@ namespace Ixdenex.gui.UserControls
             return shown.ToString("F" + decimalOffset, CultureInfo.InvariantCulture);
         }
 
+        /// <summary>Shows the value, unless the box has the focus and the user has edited its text.</summary>
         private void ShowValue()
         {
-            if (Value != null && !box.Focused)
+            if (Value != null && !(box.Focused && box.Modified))
             {
-                box.Text = FormatValue();
+                ShowText();
             }
         }
 
@@ -149,7 +157,7 @@ namespace Ixdenex.gui.UserControls
                     }
                 }
             }
-            box.Text = FormatValue();
+            ShowText();
         }
 
         private void Box_KeyPress(object sender, KeyPressEventArgs e)
@@ -172,14 +180,18 @@ namespace Ixdenex.gui.UserControls
         {
             if (e.KeyCode == Keys.Escape && Value != null)
             {
-                box.Text = FormatValue();
+                ShowText();
                 e.Handled = true;
             }
         }
 
+        /// <summary>Leaving the box writes only text that the user edited.</summary>
         private void Box_Leave(object sender, EventArgs e)
         {
-            Commit();
+            if (box.Modified)
+            {
+                Commit();
+            }
         }
 
         /// <summary>The inner box takes the first opaque background behind this control.</summary>

@@ -98,16 +98,6 @@ namespace Ixdenex.Tests
             Click(Field<CheckedButton>(view, "checkedButton_FlattenAll"));
         }
 
-        /// <summary>Opens the view's right-click menu and picks an item.</summary>
-        private static void Menu(Control view, string item)
-        {
-            Ui(() =>
-            {
-                view.ContextMenuStrip.Show(view, new System.Drawing.Point(20, 20));
-                view.ContextMenuStrip.Items[item].PerformClick();
-            });
-        }
-
         [Fact]
         public void LimiterSendsThresholdAndReleaseAndItsDiagramFollows()
         {

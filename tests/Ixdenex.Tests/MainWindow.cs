@@ -118,6 +118,16 @@ namespace Ixdenex.Tests
             Call(control, "OnClick", EventArgs.Empty);
         }
 
+        /// <summary>Opens the view's right-click menu and picks an item.</summary>
+        public static void Menu(Control view, string item)
+        {
+            Ui(() =>
+            {
+                view.ContextMenuStrip.Show(view, new System.Drawing.Point(20, 20));
+                view.ContextMenuStrip.Items[item].PerformClick();
+            });
+        }
+
         /// <summary>Opens the view of a flow-bar block by a click on the block.</summary>
         public static T Open<T>(string key) where T : Control
         {

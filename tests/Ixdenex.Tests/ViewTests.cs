@@ -81,6 +81,26 @@ namespace Ixdenex.Tests
         }
 
         [Fact]
+        public void PastedDelayStaysWhenTheFocusLeavesTheBoxThatHeldIt()
+        {
+            Select<OutputView>("pnl_output", 0, "output_mouseDown");
+            DelaySetView view = Open<DelaySetView>("pic_out_delay");
+            MyTextBox msec = Field<MyTextBox>(view, "myTextBox_msec");
+            MyTextBox meter = Field<MyTextBox>(view, "myTextBox_meter");
+            Type(msec, "18");
+            Menu(view, "Copy");
+            Select<OutputView>("pnl_output", 3, "output_mouseDown");
+            Ui(() => Field<TextBox>(meter, "box").Focus());
+            Dsp(() => Menu(view, "Paste"), DspChnnAddress.DelayAddr[7], d => BitConverter.ToUInt16(d.values, 0) == 18);
+
+            Assert.Equal("6.1", Ui(() => meter.MyText));
+            Assert.ThrowsAny<Xunit.Sdk.XunitException>(() => Dsp(() => Ui(() => Field<TextBox>(msec, "box").Focus()), DspChnnAddress.DelayAddr[7]));
+            Type(msec, "0");
+            Select<OutputView>("pnl_output", 0, "output_mouseDown");
+            Type(msec, "0");
+        }
+
+        [Fact]
         public void RaisingAGeqBandSendsItsGainTimesTen()
         {
             Select<InputView>("pnl_input", 0, "Input_mouseDown");
