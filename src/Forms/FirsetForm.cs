@@ -198,7 +198,7 @@ namespace Ixdenex.app.Forms
             {
                 if (openFileDialog.FileName.EndsWith(".txt"))
                 {
-                    FileStream file = new FileStream(openFileDialog.FileName, FileMode.Open);
+                    FileStream file = new FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read);
                     StreamReader reader = new StreamReader(file);
                     string fir_str = reader.ReadToEnd();
                     reader.Close();
@@ -227,8 +227,7 @@ namespace Ixdenex.app.Forms
                     {
                         fir_str = fir_str.Replace("\n", ",");
                     }
-                    fir_data = fir_str.Split(',');
-                    ArrayList fir_str_list = new ArrayList(fir_data);
+                    ArrayList fir_str_list = new ArrayList(fir_str.Split(','));
                     for (int i = fir_str_list.Count - 1; i >= 0; i--)
                     {
                         if (string.IsNullOrEmpty((string)fir_str_list[i]))
