@@ -73,11 +73,11 @@ namespace Ixdenex.app.Lib
                 }
                 else if (typeof(InvalidOperationException) == e.ExceptionObject.GetType())
                 {
-                    WriteSmartExLog(e.ExceptionObject as InvalidOperationException);
+                    WriteSmartExLog(e.ExceptionObject as InvalidOperationException, true);
                 }
                 else
                 {
-                    WriteSmartExLog(e.ExceptionObject as Exception);
+                    WriteSmartExLog(e.ExceptionObject as Exception, true);
                 }
 
             }
@@ -90,6 +90,11 @@ namespace Ixdenex.app.Lib
 
         public static void WriteSmartExLog(Exception ex)
         {
+            WriteSmartExLog(ex, false);
+        }
+
+        private static void WriteSmartExLog(Exception ex, bool wait)
+        {
             // The text is the message, a newline, a tab, "Stack Trace:", a newline and a tab, then
             // the trace. Every newline in the trace gets a tab after it, so each frame line is
             // indented.
@@ -101,9 +106,14 @@ namespace Ixdenex.app.Lib
             error_info = error_info + trace_ext;
 
             // Each call starts its own thread, so the caller does not wait for the write to
-            // finish. The string reaches LogHelper.WriteLog as the thread's start parameter.
+            // finish unless wait is set. The string reaches LogHelper.WriteLog as the thread's
+            // start parameter.
             Thread work_thread = new Thread(LogHelper.WriteLog);
             work_thread.Start(error_info);
+            if (wait)
+            {
+                work_thread.Join();
+            }
         }
     }
 }
