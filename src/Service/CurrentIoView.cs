@@ -73,6 +73,7 @@ namespace Ixdenex.app.Service
             foreach (ICurrentView subscribeView in selecteds)
             {
                 subscribeView.CurrentChanged -= s_CurrentChanged;
+                _selectedGroupDic[groupName].Remove(subscribeView);
             }
         }
 
