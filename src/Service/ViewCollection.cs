@@ -143,10 +143,13 @@ namespace Ixdenex.app.Service
 
             if (ViewDicData.ContainsKey(viewName) && isIgn == "true")
             {
-                T tView = new T();
+                if (!ViewDicData.ContainsKey(viewName + exs))
+                {
+                    T tView = new T();
 
-                tView.Init();
-                ViewDicData.Add(viewName + exs, tView);
+                    tView.Init();
+                    ViewDicData.Add(viewName + exs, tView);
+                }
                 return ViewDicData[viewName + exs] as T;
             }
             else {
@@ -166,7 +169,7 @@ namespace Ixdenex.app.Service
         {
 
 
-            Dictionary<string, BaseView> baseViews = new Dictionary<string, BaseView>();
+            Dictionary<string, BaseView> baseViews = new Dictionary<string, BaseView>(ViewDicData);
 
             foreach (string key in baseViews.Keys)
             {
