@@ -104,7 +104,7 @@ namespace Ixdenex.app.SettingForm
             this.oldpwd = this.txt_oldpwd.Text.Trim();
             this.pwd = this.txt_pwd.Text.Trim();
 
-            if (string.IsNullOrEmpty(this.oldpwd))
+            if (lockstyle != LockWinForm.lockType.islock.ToString() && string.IsNullOrEmpty(this.oldpwd))
             {
                 this.DialogResult = DialogResult.Cancel;
                 Ixdenex.app.UserControls.CtrlBase.ShowNotice("Unlock", "LoginForm_UserOrPwdNull");
@@ -127,6 +127,16 @@ namespace Ixdenex.app.SettingForm
                     }
                 }
             }
+            else if (this.txt_pwd.Text.Length != 4)
+            {
+                this.DialogResult = DialogResult.Cancel;
+                Ixdenex.app.UserControls.CtrlBase.ShowNotice("Unlock", "LockWin_notice1");
+                return;
+            }
+            else
+            {
+                this.DialogResult = DialogResult.OK;
+            }
             if (lockstyle == LockWinForm.lockType.editpwd.ToString())
             {
                 if (this.txt_pwd.Text.Length != 4 || this.txt_oldpwd.Text.Length != 4)
@@ -147,7 +157,8 @@ namespace Ixdenex.app.SettingForm
             if (!Char.IsNumber(e.KeyChar) && e.KeyChar != 8)
             {
                 e.Handled = true;
-                this.btn_OK_Click(null, null);
+                if (e.KeyChar == 13)
+                    this.btn_OK_Click(null, null);
             }
         }
 
