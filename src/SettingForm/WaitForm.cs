@@ -105,7 +105,7 @@ namespace Ixdenex.app.SettingForm
             // 
             lbl_right.BackColor = Color.Transparent;
             lbl_right.ForeColor = Color.White;
-            lbl_right.Location = new Point(367, 447);
+            lbl_right.Location = new Point(367, 331);
             lbl_right.Name = "lbl_right";
             lbl_right.Size = new Size(192, 13);
             lbl_right.TabIndex = 5;
@@ -114,7 +114,7 @@ namespace Ixdenex.app.SettingForm
             // 
             label1.BackColor = Color.Transparent;
             label1.ForeColor = Color.White;
-            label1.Location = new Point(587, 447);
+            label1.Location = new Point(587, 331);
             label1.Name = "label1";
             label1.Size = new Size(184, 13);
             label1.TabIndex = 4;
@@ -123,7 +123,7 @@ namespace Ixdenex.app.SettingForm
             // 
             lbl_company.BackColor = Color.Transparent;
             lbl_company.ForeColor = Color.White;
-            lbl_company.Location = new Point(12, 447);
+            lbl_company.Location = new Point(12, 331);
             lbl_company.Name = "lbl_company";
             lbl_company.Size = new Size(280, 13);
             lbl_company.TabIndex = 23;
