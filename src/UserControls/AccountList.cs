@@ -168,7 +168,7 @@ namespace Ixdenex.app.UserControls
             }
             else if (input.Name.Equals(this.pic_btn_edit.Name))
             {
-                if (BaseConfigView.Admin_Count <= 1 && this.lim_index == 0 && accountForm.newname.Equals(this.username) && accountForm.pwd == this.pwd)
+                if (BaseConfigView.Admin_Count <= 1 && this.lim_index == 0 && accountForm.limiter != 0)
                 {
                     CtrlBase.ShowNotice("ModAccount", "Mod_Error2");
                     return;
