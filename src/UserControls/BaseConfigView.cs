@@ -40,7 +40,11 @@ namespace Ixdenex.app.UserControls
             //设置超时时间为1000ms  
             int timeout = 1000;
             //调用send方法进行ping的具体操作，需要4个参数ip,和超时时间，缓冲区数据，选项.send方法将返回一个PingReply类型的数据表明该次ping操作的结果。如果该方法的返回值为IPStatus.Success表明ping命令成功，否则表明失败。  
-            System.Net.NetworkInformation.PingReply reply = ping.Send(ip, timeout, buffer, options);
+            System.Net.NetworkInformation.PingReply reply;
+            using (ping)
+            {
+                reply = ping.Send(ip, timeout, buffer, options);
+            }
             if (reply.Status == System.Net.NetworkInformation.IPStatus.Success)
             {
                 return true;
