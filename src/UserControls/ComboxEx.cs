@@ -27,6 +27,8 @@ namespace Ixdenex.app.UserControls
         private bool isClick = false;
         public EventHandler EventHandler_TypeChange;
         private Dictionary<string, float[]> keyValuePairs_Rate = new Dictionary<string, float[]>();
+        private System.Drawing.Font font_Text = null;
+        private System.Drawing.Font font_Item = null;
         #endregion
 
         #region Public function
@@ -126,16 +128,25 @@ namespace Ixdenex.app.UserControls
             this.pic_btn_UpDown.Location = new System.Drawing.Point(GetInt((this.Width * 72f) / 100f), (this.Height - this.pic_btn_UpDown.Height) / 2);
             this.DrowItem_Type.Width = this.Width-2;
 
+            System.Drawing.Font oldText = this.font_Text;
+            System.Drawing.Font oldItem = this.font_Item;
             if (this.Width > 0)
             {
-                this.lbl_Item_Text.Font = new System.Drawing.Font(CtrlBase._FontStyle, this.Width * 0.08f, System.Drawing.FontStyle.Regular);
+                this.font_Text = new System.Drawing.Font(CtrlBase._FontStyle, this.Width * 0.08f, System.Drawing.FontStyle.Regular);
+                this.lbl_Item_Text.Font = this.font_Text;
+                this.font_Item = new System.Drawing.Font(CtrlBase._FontStyle, this.Width * 0.09f, System.Drawing.FontStyle.Regular);
             }
             for (int i = 0; i < this.DrowItem_Type.Items.Count; i++)
             {
                 if (this.Width > 0)
                 {
-                    this.DrowItem_Type.Items[i].Font = new System.Drawing.Font(CtrlBase._FontStyle, this.Width * 0.09f, System.Drawing.FontStyle.Regular);
+                    this.DrowItem_Type.Items[i].Font = this.font_Item;
                 }
+            }
+            if (this.Width > 0)
+            {
+                if (oldText != null && oldText != this.lbl_Item_Text.Font) oldText.Dispose();
+                if (oldItem != null) oldItem.Dispose();
             }
         }
         /// <summary>
@@ -219,6 +230,11 @@ namespace Ixdenex.app.UserControls
                 components.Dispose();
             }
             base.Dispose(disposing);
+            if (disposing)
+            {
+                if (font_Text != null) font_Text.Dispose();
+                if (font_Item != null) font_Item.Dispose();
+            }
         }
 
         private void InitializeComponent()
