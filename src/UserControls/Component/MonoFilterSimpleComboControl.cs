@@ -138,6 +138,7 @@ namespace Ixdenex.app.UserControls.Component
                 myTextBox_Freq.Value = _mfParam.Freq;                
                 levelTrackBar_F.Value = _mfParam.Freq;
                 checkedButton_ByPass.Value = _mfParam.ByPass;
+                Type_PropertyChanging(_mfParam.FType, null);
                 //绑定类型与阶数
                 NotifyValueBinding.BindingRadio(MonoFilterParam.FType, radioCheckButton1_ButterWorth, radioCheckButton2_Bessel, radioCheckButton3_Linkwitz);
                 NotifyValueBinding.BindingRadio(MonoFilterParam.FOrder, radioCheckButton4, radioCheckButton5,
