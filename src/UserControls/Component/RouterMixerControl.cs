@@ -141,10 +141,9 @@ namespace Ixdenex.app.UserControls.Component
                 // Name handlers are detached only inside the router check. UpdateMixerParam
                 // attaches them only when _routerValue is non-null, so this check always holds for
                 // the set that was attached.
-                for (int i = 0; i < BasicConfig.ModuleInfo.InChnnNum; i++)
+                for (int i = 0; _inputChanName != null && i < _inputChanName.Length; i++)
                 {
-                    // Skips when no names were ever attached, or when InChnnNum has grown past the
-                    // array sized at the last fill.
+                    // Skips when no names were ever attached.
                     if (_inputChanName == null || i >= _inputChanName.Length)
                     {
                         continue;
@@ -207,7 +206,7 @@ namespace Ixdenex.app.UserControls.Component
 
         void RouterMixerControl_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
-            for (int i = 0; i < BasicConfig.ModuleInfo.InChnnNum; i++)
+            for (int i = 0; i < _inputChanName.Length; i++)
             {
                 // The resource key is "InputChanAlias" followed by the name value, so a value of
                 // "2" looks up "InputChanAlias2". Both rows of the same channel get the same text.
@@ -298,6 +297,10 @@ namespace Ixdenex.app.UserControls.Component
         {
             // components owns the tooltip, which was created with this container, so the tooltip
             // is disposed here too.
+            if (disposing)
+            {
+                UnBinding();
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
