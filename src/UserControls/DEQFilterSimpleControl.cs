@@ -271,9 +271,10 @@ namespace Ixdenex.app.UserControls
                 // Mode value equal to BoostAboveMode gives "Boost Above".
                 this.comboFormBox_Mode.MyText = GetModeText((DEQFilter.DEQMode)filterParam.Mode.Value);
                 this.comboFormBox_Filter.MyText = GetFilterText((DEQFilter.DEQFilterType)filterParam.Filter.Value);
-                // Filter_PropertyChanged fires only on later changes of the filter type, so this
-                // call itself does not change whether the Q and frequency boxes are enabled.
+                // Filter_PropertyChanged fires on later changes of the filter type, and is called
+                // once here so the Q and frequency boxes match the newly assigned filter.
                 filterParam.Filter.PropertyChanged += Filter_PropertyChanged;
+                Filter_PropertyChanged(filterParam.Filter, null);
 
                 filterParam.Ratio.PropertyChanged += Ratio_PropertyChanged;
                 this.filterParam.AllBypassChanging += Bypass_PropertyChanging;
