@@ -51,6 +51,7 @@ namespace Ixdenex.app.UserControls
             {
                 var c = item as Control;
                 c.MouseEnter += new EventHandler(DeviceList_MouseEnter);
+                c.MouseLeave += new EventHandler(DeviceList_MouseLeave);
                 if ((!(c is PictureBox)))
                 {
                     c.DoubleClick += new EventHandler(DeviceMode2_DoubleClick);
