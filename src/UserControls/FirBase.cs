@@ -133,33 +133,42 @@ namespace Ixdenex.app.UserControls
             //绘制基础背景图，二维中垂直线部分
             if (isDrawRectBackColor)
             {
-                g.FillRectangle(new SolidBrush(GridBackColor), new RectangleF(GetX(20), bgMargin.Top, (GetX(20000) - GetX(20)), graphHeight));
+                using (SolidBrush backBrush = new SolidBrush(GridBackColor))
+                    g.FillRectangle(backBrush, new RectangleF(GetX(20), bgMargin.Top, (GetX(20000) - GetX(20)), graphHeight));
             }
+            Pen gridPen = new Pen(this.GridColor);
+            SolidBrush textBrush = new SolidBrush(this.ForeColor);
             //画y轴网格线
             for (long i = 0; i < VerValuesMark.Length; i++)
             {
                 float RowY = GetY(VerValuesMark[i]);//每条网格线的Y坐标值
 
-                g.DrawLine(new Pen(this.GridColor), GetX(20), RowY, GetX(20000), RowY);//绘制网格线
+                g.DrawLine(gridPen, GetX(20), RowY, GetX(20000), RowY);//绘制网格线
                 string str = VerValuesMark[i].ToString();
                 SizeF stringSize = g.MeasureString(str, this.Font);//得到该字符串在坐标中所占区域
                 //绘制网格值
-                g.DrawString(str, this.Font, new SolidBrush(this.ForeColor), GetX(20) - stringSize.Width - 2, RowY - stringSize.Height / 2);
+                g.DrawString(str, this.Font, textBrush, GetX(20) - stringSize.Width - 2, RowY - stringSize.Height / 2);
             }
             //画X轴网格线
             for (long i = 0; i < HorValuesMark.Length; i++)
             {
+                if (HorValuesMark[(int)i] <= 0)
+                {
+                    continue;
+                }
                 float LineX = GetX(HorValuesMark[(int)i]);//垂直网格线的X坐标值
-                g.DrawLine(new Pen(this.GridColor), LineX, bgMargin.Top, LineX, graphHeight + bgMargin.Top);//绘制网格线
+                g.DrawLine(gridPen, LineX, bgMargin.Top, LineX, graphHeight + bgMargin.Top);//绘制网格线
                 if (HorValuesMark[(int)i] == 20 || HorValuesMark[(int)i] == 100 || HorValuesMark[(int)i] == 1000 || HorValuesMark[(int)i] == 10000 || HorValuesMark[(int)i] == 20000)
                 {
                     string StrFrequency = HorValuesMark[(int)i] >= 1000 ? (HorValuesMark[(int)i] / 1000).ToString() + "K" : HorValuesMark[i].ToString();
                     SizeF stringSize = g.MeasureString(StrFrequency, this.Font);//得到该字符串在坐标中所占区域
 
                     //绘制网格值
-                    g.DrawString(HorValuesMark[(int)i] == 20000 ? StrFrequency + "Hz" : StrFrequency, this.Font, new SolidBrush(this.ForeColor), LineX - stringSize.Width / 2, graphHeight + bgMargin.Top + 4);
+                    g.DrawString(HorValuesMark[(int)i] == 20000 ? StrFrequency + "Hz" : StrFrequency, this.Font, textBrush, LineX - stringSize.Width / 2, graphHeight + bgMargin.Top + 4);
                 }
             }
+            gridPen.Dispose();
+            textBrush.Dispose();
             blnBusi = false;
         }
 
