@@ -429,6 +429,12 @@ namespace Ixdenex.app.UserControls
             {
                 myTextBox_Gain.Text = (levelTrackBar_Gain.CurrentValue / 100.0).ToString("f1");
             }
+            double parsedGain;
+            if (!double.TryParse(myTextBox_Gain.Text, out parsedGain))
+            {
+                myTextBox_Gain.Text = (levelTrackBar_Gain.CurrentValue / 100.0).ToString("f1");
+                return;
+            }
             myTextBox_Gain.Text = TextValue(myTextBox_Gain.Text);
             if (isGain)
             {
@@ -504,7 +510,7 @@ namespace Ixdenex.app.UserControls
             if (text.Contains("."))
             {
                 string[] ssrt = myTextBox_Gain.Text.Split(new char[] { '.' });
-                if (ssrt[1].Substring(0, 1) == "0")
+                if (ssrt[1].Length == 0 || ssrt[1].Substring(0, 1) == "0")
                 {
                     ssrt[1] = "0";
                 }
