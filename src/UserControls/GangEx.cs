@@ -345,7 +345,10 @@ namespace Ixdenex.app.UserControls
                 {
                     c.Width = GetInt(this.Width * myFloat[2]);
                 }
-                c.Font = new Font(_FontStyle, _fontSize, FontStyle.Regular);
+                Font newFont = new Font(_FontStyle, _fontSize, FontStyle.Regular);
+                Font oldFont = c.Font;
+                c.Font = newFont;
+                if (c.Font == oldFont) newFont.Dispose(); else oldFont.Dispose();
             }
             foreach (var item in In_GangButtons)
             {
@@ -490,6 +493,7 @@ namespace Ixdenex.app.UserControls
                             BaseConfigView.IsPasteChnData = false;
                         }
                     }
+                    _msgBox.Dispose();
                     isHaveGanging = false;
                     InitAllChk(true, true);
                 }
@@ -829,11 +833,17 @@ namespace Ixdenex.app.UserControls
                 {
                     if (!item.IsChecked)
                     {
-                        g.FillPath(new SolidBrush(ColorTranslator.FromHtml("#b8babf")), item.MixRect);
+                        using (SolidBrush brush = new SolidBrush(ColorTranslator.FromHtml("#b8babf")))
+                        {
+                            g.FillPath(brush, item.MixRect);
+                        }
                     }
                     else
                     {
-                        g.FillPath(new SolidBrush(ColorTranslator.FromHtml("#00e67e")), item.MixRect);
+                        using (SolidBrush brush = new SolidBrush(ColorTranslator.FromHtml("#00e67e")))
+                        {
+                            g.FillPath(brush, item.MixRect);
+                        }
                     }
                 }
 
@@ -859,12 +869,18 @@ namespace Ixdenex.app.UserControls
                         int _y = _gangButtons[listIndex].locationY + _gangButtons[listIndex].Space;
                         Point point = new Point(_x + 1, _y + _point_height / 2);
                         points.Add(point);
-                        g.FillEllipse(new SolidBrush(ColorTranslator.FromHtml("#008fcc")), _x, _y, _point_width,
-                        _point_height);
+                        using (SolidBrush brush = new SolidBrush(ColorTranslator.FromHtml("#008fcc")))
+                        {
+                            g.FillEllipse(brush, _x, _y, _point_width,
+                            _point_height);
+                        }
 
                         //加载分隔条
                         _penWidth = _gangButtons[listIndex].height / 10f;
-                        g.DrawLine(new Pen(new SolidBrush(ColorTranslator.FromHtml("#008fcc")), _penWidth), points[0], points[points.Count - 1]);
+                        using (Pen pen = new Pen(ColorTranslator.FromHtml("#008fcc"), _penWidth))
+                        {
+                            g.DrawLine(pen, points[0], points[points.Count - 1]);
+                        }
 
                     }
                 }
@@ -878,6 +894,12 @@ namespace Ixdenex.app.UserControls
         /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                GangingView.EventHandler_ChannelFunction -= EventHandle_ChannelFunction;
+                DevManager.BangChnDataResEvent -= DevManager_BangChnDataResEvent;
+                DevManager.ConnectEvent -= DevManager_ConnectEvent;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
