@@ -20,6 +20,7 @@ namespace Ixdenex.app.UserControls
         private List<Label> In_labels;
         private List<Label> Out_labels;
         private List<CheckedButton> _func_chn;
+        private Font _viewFont;
         public static EventHandler EventHandler_ChannelFunction;
 
         private System.ComponentModel.IContainer components;
@@ -131,7 +132,7 @@ namespace Ixdenex.app.UserControls
                     else
                     {
                         chk.Checked = false;
-                        btn.UnCheckedBackPic = btn.DefalutImg;
+                        chk.UnCheckedBackPic = chk.DefalutImg;
                     }
                 }
             }
@@ -146,7 +147,7 @@ namespace Ixdenex.app.UserControls
                     else
                     {
                         chk.Checked = false;
-                        btn.UnCheckedBackPic = btn.DefalutImg;
+                        chk.UnCheckedBackPic = chk.DefalutImg;
                     }
                 }
             }
@@ -219,6 +220,7 @@ namespace Ixdenex.app.UserControls
             if (gangEx1 != null)
             {
                 panel_gangList.Controls.Remove(gangEx1);
+                gangEx1.Dispose();
             }
             keyValuePairs_InDevGangView.Remove(_timeStamp);
             keyValuePairs_OutDevGangView.Remove(_timeStamp);
@@ -314,6 +316,10 @@ namespace Ixdenex.app.UserControls
 
         private void GangingView_SizeChanged(object sender, EventArgs e)
         {
+            if (_viewFont == null)
+            {
+                _viewFont = new Font(_FontStyle, _fontSize, FontStyle.Regular);
+            }
             foreach (Object obj in Controls)
             {
                 Control control = obj as Control;
@@ -330,7 +336,7 @@ namespace Ixdenex.app.UserControls
                 {
                     control.Width = control.Height;
                 }
-                control.Font = new Font(_FontStyle, _fontSize, FontStyle.Regular);
+                control.Font = _viewFont;
             }
         }
 
