@@ -125,6 +125,12 @@ namespace Ixdenex.app.UserControls
             Dictionary<int, Object> keyValuePairs_dataSource_input = BaseConfigView.keyValuePairs_DataSource[CtrlBase.CurrDevTimeStamp][CtrlBase.ViewSource.inputter.ToString()];
             if (int.Parse(this.Tag.ToString()) < keyValuePairs_dataSource_input.Count)
             {
+                if (InpViewData != null)
+                {
+                    InpViewData.ChanName.PropertyChanged -= ChannelName_PropertyChanged;
+                    InpViewData.ShowTip.PropertyChanged -= ShowTip_PropertyChanged;
+                    InpViewData.MeterValue.PropertyChanged -= MeterValue_PropertyChanged;
+                }
                 InpViewData = (InputViewData)keyValuePairs_dataSource_input[(int.Parse(this.Tag.ToString()))];
                 UpdateParam();
             }
@@ -340,7 +346,7 @@ namespace Ixdenex.app.UserControls
             for (int i = 0; i < addrTab.Length; i++)
             {
                 int ChanIndex = GetAddrChnIndex(DspChnnAddress.MuteAddr, addrTab[i]);                
-                if (ChanIndex < BaseConfigView.InitInputCount)
+                if (ChanIndex >= 0 && ChanIndex < BaseConfigView.InitInputCount)
                 {
                     if (ChanIndex < keyValuePairs_dataSource_input.Count)
                     {
