@@ -67,12 +67,16 @@ namespace Ixdenex.app.UserControls
                     // throws here.
                     if (int.Parse(ctrl.Tag.ToString()) == SectionNum)
                     {
-                        g.DrawRectangle(new Pen(Brushes.Aqua, 0.5f), ctrl.Location.X, ctrl.Location.Y, ctrl.Width, ctrl.Height);
+                        using (Pen pen = new Pen(Brushes.Aqua, 0.5f))
+                        {
+                            g.DrawRectangle(pen, ctrl.Location.X, ctrl.Location.Y, ctrl.Width, ctrl.Height);
+                        }
                         // Refresh repaints the panel, and OnPaint then draws the final outline.
                         this.Refresh();
                         break;
                     }
                 }
+                g.Dispose();
             }
           
         }
@@ -119,7 +123,7 @@ namespace Ixdenex.app.UserControls
         {
             if (SectionNum >= 0)
             {
-                Graphics g = this.CreateGraphics();
+                Graphics g = e.Graphics;
                 g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                 g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                 g.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
@@ -131,7 +135,10 @@ namespace Ixdenex.app.UserControls
                         // The rectangle is grown by 1 px on each side so it surrounds the child
                         // instead of covering its edge. Every child with a matching Tag is
                         // outlined.
-                        g.DrawRectangle(new Pen(Brushes.Aqua, 0.5f), ctrl.Location.X - 1, ctrl.Location.Y - 1, ctrl.Width + 2, ctrl.Height + 2);
+                        using (Pen pen = new Pen(Brushes.Aqua, 0.5f))
+                        {
+                            g.DrawRectangle(pen, ctrl.Location.X - 1, ctrl.Location.Y - 1, ctrl.Width + 2, ctrl.Height + 2);
+                        }
                     }
                 }
             }
