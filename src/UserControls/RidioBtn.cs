@@ -51,7 +51,6 @@ namespace Ixdenex.app.UserControls
         }
         /// <summary>
         /// Call once Tag and CurrDevTimeStamp are set. Tag must parse as the channel's int key.
-        /// Each call adds another ShowTip subscription.
         /// </summary>
         public void UpdateParam()
         {
@@ -61,8 +60,13 @@ namespace Ixdenex.app.UserControls
                 Dictionary<int, object> inx = BaseConfigView.keyValuePairs_DataSource[CurrDevTimeStamp][ViewSource.inputter.ToString()];
                 if (inx.ContainsKey(index))
                 {
+                    if (InpViewData != null)
+                    {
+                        InpViewData.ShowTip.PropertyChanged -= ShowTip_PropertyChanged;
+                    }
                     InpViewData = (InputViewData)inx[index];
                     chkbtn_dante.Checked = InpViewData.ShowTip.Value;
+                    InpViewData.ShowTip.PropertyChanged -= ShowTip_PropertyChanged;
                     InpViewData.ShowTip.PropertyChanged += ShowTip_PropertyChanged;
                 }
             }
@@ -117,6 +121,7 @@ namespace Ixdenex.app.UserControls
         {
             DeviceMode.EventHandler_Click_CurrDev += EventHandler_IsHaveDanteInput;
             MainForm.EventHandler_InitSignalModel += EventHandler_InitSignalModel;
+            this.Disposed += RidioBtn_Disposed;
             this.SizeChanged += RidioBtn_SizeChanged;
             this.chkbtn_dante.CheckedChanged += Check_checkChange;
             this.chkbtn_In.CheckedChanged += Check_checkChange;
@@ -145,6 +150,12 @@ namespace Ixdenex.app.UserControls
                 EnableWindow(this.Handle, false);
             }
         }
+        private void RidioBtn_Disposed(object sender, EventArgs e)
+        {
+            DeviceMode.EventHandler_Click_CurrDev -= EventHandler_IsHaveDanteInput;
+            MainForm.EventHandler_InitSignalModel -= EventHandler_InitSignalModel;
+        }
+
         /// <summary>
         /// 信号源减少时
         /// </summary>
