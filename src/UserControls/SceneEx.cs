@@ -27,6 +27,7 @@ namespace Ixdenex.app.UserControls
         /// A selected scene keeps its background when another scene is clicked.
         /// </summary>
         public bool isSelect;
+        private Font _sceneFont;
         public SceneEx()
         {
             InitializeComponent();
@@ -104,7 +105,11 @@ namespace Ixdenex.app.UserControls
             // The font is rebuilt only while the control has a nonzero size.
             if (this.Height > 0 && this.Width > 0)
             {
-                lbl_scene.Font = new Font(_FontStyle, _fontSize, FontStyle.Regular);
+                if (_sceneFont == null)
+                {
+                    _sceneFont = new Font(_FontStyle, _fontSize, FontStyle.Regular);
+                }
+                lbl_scene.Font = _sceneFont;
             }
         }
     }
