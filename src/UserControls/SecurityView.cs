@@ -142,6 +142,10 @@ namespace Ixdenex.app.UserControls
                     }
                 }
 
+                while (this.pnl_list.Controls.Count > 0)
+                {
+                    this.pnl_list.Controls[0].Dispose();
+                }
                 this.pnl_list.Controls.Clear();
                 startY = 0;
                 index = 0;
@@ -297,6 +301,7 @@ namespace Ixdenex.app.UserControls
                     {
                         this.pnl_list.Controls[i].Location = new Point(this.pnl_list.Controls[i].Location.X,
                             this.pnl_list.Controls[i].Location.Y - this.pnl_list.Controls[i].Height);
+                        keyValuePairs_Rate[this.pnl_list.Controls[i].Name][1] = (float)this.pnl_list.Controls[i].Location.Y / (float)this.pnl_list.Height;
                     }
                     else if (this.pnl_list.Controls[i].Tag.ToString().Equals(CtrlBase.AccountTag))
                     {
@@ -308,6 +313,7 @@ namespace Ixdenex.app.UserControls
                 startY -= ctrl.Height;
 
                 keyValuePairs_Rate.Remove(ctrl.Name);
+                ctrl.Dispose();
             }
             private void EditAccount(string username, string pwd, ushort lim_index)
             {
