@@ -10,8 +10,6 @@ namespace Ixdenex.app.UserControls
     {
         public static GraphicsPath SetWindowRegion(int locationX, int locationY, int _width, int _height, int cornerRadius)
         {
-            GraphicsPath FormPath = new GraphicsPath();
-
             return GetRoundedRectPath(new Rectangle(locationX, locationY, _width, _height), cornerRadius);
 
         }
@@ -19,11 +17,10 @@ namespace Ixdenex.app.UserControls
 
         public static void SetWindowRegion(Control control, int locationX, int locationY, int _width, int _height, int cornerRadius)
         {
-            GraphicsPath FormPath = new GraphicsPath();
-
-            FormPath = GetRoundedRectPath(new Rectangle(locationX, locationY, _width, _height), cornerRadius);
+            GraphicsPath FormPath = GetRoundedRectPath(new Rectangle(locationX, locationY, _width, _height), cornerRadius);
 
             control.Region = new Region(FormPath);
+            FormPath.Dispose();
         }
 
 
@@ -178,6 +175,9 @@ namespace Ixdenex.app.UserControls
             label.Location = new Point(label.Location.X + 0, label.Location.Y + 0);
 
             graphics.FillPath(pathGradientBrush, graphicsPath);
+            pathGradientBrush.Dispose();
+            myPen.Dispose();
+            graphicsPath.Dispose();
 
 
         }
@@ -190,6 +190,9 @@ namespace Ixdenex.app.UserControls
             Brush fontBrush = new SolidBrush(Color.Black);
             // 绘制文本(使用黑色画刷绘制,偏移量为0) 
             graphics.DrawString(label.Text, drawFont, fontBrush, new RectangleF(label.Location.X, label.Location.Y, label.Width, label.Height), drawFormat);
+            fontBrush.Dispose();
+            drawFormat.Dispose();
+            drawFont.Dispose();
         }
 
         public static string login = "login";
