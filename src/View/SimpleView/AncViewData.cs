@@ -70,7 +70,8 @@ namespace Ixdenex.app.View.SimpleView
 				AncParam = AncParam.Clone() as ANC,
 				AutoMixerSplRouter = AutoMixerSplRouter.Clone() as Router,
 				MixerValues = InitCloneData<bool>(MixerValues),
-				MixerGains = InitCloneData<short>(MixerGains)
+				MixerGains = InitCloneData<short>(MixerGains),
+				OutputMixerValues = InitCloneData<bool>(OutputMixerValues)
 			};
 			cloneNew.Paste(this);
 			return cloneNew;
