@@ -115,6 +115,16 @@ namespace Ixdenex.app.View.SimpleView
             EventHandler_ChangeChannel += EventHandler_Curr_ChangeChannel;
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                EventHandler_ChangeLanguage -= EventHandler_Curr_ChangeLanguage;
+                EventHandler_ChangeChannel -= EventHandler_Curr_ChangeChannel;
+            }
+            base.Dispose(disposing);
+        }
+
         public int GetInt(float _value)
         {
             return Convert.ToInt32(_value);
@@ -174,7 +184,7 @@ namespace Ixdenex.app.View.SimpleView
 
         public virtual void ChangeChannel(int _inChn, int _outChn, object sender)
         {
-            if (_inChn > InitInputCount || _outChn > InitOutputCount)
+            if (_inChn >= InitInputCount || _outChn >= InitOutputCount)
             {
                 _inChn = 0;
                 _outChn = 0;
@@ -253,7 +263,7 @@ namespace Ixdenex.app.View.SimpleView
             set
             {
                 _title = value;
-                if (_subtitle != String.Empty || _subtitle != "")
+                if (!String.IsNullOrEmpty(_subtitle))
                 {
                     _viewtitle = _title + " -" + _subtitle;
                 }
@@ -328,11 +338,14 @@ namespace Ixdenex.app.View.SimpleView
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            e.Graphics.FillRectangle(new SolidBrush(BackColor), new Rectangle(0, 0, Width, Height));
+            using (SolidBrush backBrush = new SolidBrush(BackColor))
+            {
+                e.Graphics.FillRectangle(backBrush, new Rectangle(0, 0, Width, Height));
+            }
 
             DrawSelectedStatus(e.Graphics);
 
-            e.Dispose();
+            base.OnPaint(e);
         }
 
         private void DrawSelectedStatus(Graphics g)
