@@ -38,7 +38,20 @@ namespace Ixdenex.app.View.SimpleView
         public CompressViewData CompViewData
         {
             get { return _compViewData; }
-            set { _compViewData = value; }
+            set
+            {
+                if (_compViewData != null && _compViewData != value)
+                {
+                    _compViewData.ComParam.CThresHold.PropertyChanged -= CThresHold_PropertyChanged;
+                    _compViewData.ComParam.CGain.PropertyChanged -= CGain_PropertyChanged;
+                    _compViewData.ComParam.CDecay.PropertyChanged -= CDecay_PropertyChanged;
+                    _compViewData.ComParam.CAttack.PropertyChanged -= CAttack_PropertyChanged;
+                    _compViewData.ComParam.CRatio.PropertyChanged -= CRatio_PropertyChanged;
+                    _compViewData.ComParam.CReset.PropertyChanged -= CReset_PropertyChanged;
+                    _compViewData.ComParam.Bypass.PropertyChanged -= Bypass_PropertyChanged;
+                }
+                _compViewData = value;
+            }
         }
         private CheckedButton[] _CheckedButton;
         public static EventHandler EventHandler_GR_PropertyChanged;
@@ -180,7 +193,7 @@ namespace Ixdenex.app.View.SimpleView
                     }
                     if (currCompData == null)
                     {
-                        return;
+                        continue;
                     }
                     ushort type = cmd.RecRule;
                     switch (type)
@@ -658,7 +671,8 @@ namespace Ixdenex.app.View.SimpleView
         {
             if (tbox.Name == myTextBox_ThresHold.Name)
             {
-                if (string.IsNullOrEmpty(myTextBox_ThresHold.Text.Trim()))
+                float thresHold;
+                if (string.IsNullOrEmpty(myTextBox_ThresHold.Text.Trim()) || !float.TryParse(myTextBox_ThresHold.Text, out thresHold))
                 {
                     myTextBox_ThresHold.Text = ((float.Parse(CompViewData.ComParam.CThresHold.Value.ToString()) / 100)).ToString("f1");
                 }
@@ -673,7 +687,8 @@ namespace Ixdenex.app.View.SimpleView
             }
             else if (tbox.Name == myTextBox_Ratio.Name)
             {
-                if (string.IsNullOrEmpty(myTextBox_Ratio.Text.Trim()))
+                float ratio;
+                if (string.IsNullOrEmpty(myTextBox_Ratio.Text.Trim()) || !float.TryParse(myTextBox_Ratio.Text, out ratio))
                 {
                     myTextBox_Ratio.Text = (((float.Parse(CompViewData.ComParam.CRatio.Value.ToString()) / 100))).ToString("f1");
                 }
@@ -692,7 +707,8 @@ namespace Ixdenex.app.View.SimpleView
             }
             else if (tbox.Name == myTextBox_Gain.Name)
             {
-                if (string.IsNullOrEmpty(myTextBox_Gain.Text.Trim()))
+                float gain;
+                if (string.IsNullOrEmpty(myTextBox_Gain.Text.Trim()) || !float.TryParse(myTextBox_Gain.Text, out gain))
                 {
                     myTextBox_Gain.Text = (((float.Parse(CompViewData.ComParam.CGain.Value.ToString()) / 100))).ToString("f2");
                 }
@@ -711,7 +727,7 @@ namespace Ixdenex.app.View.SimpleView
                 {
                     myTextBox_Attack.Text = CompViewData.ComParam.CAttack.Value.ToString();
                 }
-                if (ushort.Parse(myTextBox_Attack.Text) > CompViewData.ComParam.CAttack.max || ushort.Parse(myTextBox_Attack.Text) < CompViewData.ComParam.CAttack.min)
+                if (float.Parse(myTextBox_Attack.Text) > CompViewData.ComParam.CAttack.max || float.Parse(myTextBox_Attack.Text) < CompViewData.ComParam.CAttack.min)
                 {
                     myTextBox_Attack.Text = CompViewData.ComParam.CAttack.Value.ToString();
                     return;
@@ -734,7 +750,7 @@ namespace Ixdenex.app.View.SimpleView
                 {
                     myTextBox_Decay.Text = CompViewData.ComParam.CDecay.Value.ToString();
                 }
-                if (ushort.Parse(myTextBox_Decay.Text) > CompViewData.ComParam.CDecay.max || ushort.Parse(myTextBox_Decay.Text) < CompViewData.ComParam.CDecay.min)
+                if (float.Parse(myTextBox_Decay.Text) > CompViewData.ComParam.CDecay.max || float.Parse(myTextBox_Decay.Text) < CompViewData.ComParam.CDecay.min)
                 {
                     myTextBox_Decay.Text = CompViewData.ComParam.CDecay.Value.ToString();
                     return;
@@ -846,10 +862,13 @@ namespace Ixdenex.app.View.SimpleView
             g.SmoothingMode = SmoothingMode.HighQuality;
             g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
             g.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
-            g.FillPath(new SolidBrush(ColorTranslator.FromHtml("#4b4b55")),
-                                    Ixdenex.app.UserControls.UserControlBaseBackground.SetWindowRegion(
+            using (SolidBrush brush = new SolidBrush(ColorTranslator.FromHtml("#4b4b55")))
+            using (var path = Ixdenex.app.UserControls.UserControlBaseBackground.SetWindowRegion(
                                     GetInt(this.Width * _LocationX), GetInt(this.Height * Rate_locationY),
-                                    GetInt(this.Width * _width), GetInt(this.Height * Rate_height), 10));
+                                    GetInt(this.Width * _width), GetInt(this.Height * Rate_height), 10))
+            {
+                g.FillPath(brush, path);
+            }
         }
         #endregion
         #region 界面组件初始化
