@@ -66,7 +66,7 @@ namespace Ixdenex.app.View.SimpleView
 				AutoMixerDuckerRouter = AutoMixerDuckerRouter.Clone() as Router,
 				MixerValues = InitCloneData<bool>(MixerValues),
 				MixerGains = InitCloneData<short>(MixerGains),
-				OutputMixerValues = OutputMixerValues
+				OutputMixerValues = InitCloneData<bool>(OutputMixerValues)
 			};
 			cloneNew.Paste(this);
 			return cloneNew;
