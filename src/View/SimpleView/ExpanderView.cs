@@ -102,7 +102,7 @@ namespace Ixdenex.app.View.SimpleView
                     }
                     if (viewData == null)
                     {
-                        return;
+                        continue;
                     }
                     switch (expanderInfo.RecRule)
                     {
@@ -280,7 +280,20 @@ namespace Ixdenex.app.View.SimpleView
         public ExpanderViewData ExpViewData
         {
             get { return _expViewData; }
-            set { _expViewData = value; }
+            set
+            {
+                if (_expViewData != null && _expViewData != value)
+                {
+                    _expViewData.ExpParam.EThresHold.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(EThresHold_PropertyChanged);
+                    _expViewData.ExpParam.ERatio.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(ERatio_PropertyChanged);
+                    _expViewData.ExpParam.EAttack.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(EAttack_PropertyChanged);
+                    _expViewData.ExpParam.EDecay.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(EDecay_PropertyChanged);
+                    _expViewData.ExpParam.EReset.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(EReset_PropertyChanged);
+                    _expViewData.ExpParam.Bypass.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(Bypass_PropertyChanged);
+                    _expViewData.ExpParam.GR.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(GR_PropertyChanged);
+                }
+                _expViewData = value;
+            }
         }
 
         #endregion
@@ -664,8 +677,11 @@ namespace Ixdenex.app.View.SimpleView
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
             g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
             g.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
-            g.FillPath(new SolidBrush(ColorTranslator.FromHtml("#4b4b55")),
-            UserControlBaseBackground.SetWindowRegion(GetInt(this.Width * _LocationX), GetInt(this.Height * BaseView.Rate_locationY), GetInt(this.Width * _width), GetInt(this.Height * BaseView.Rate_height), 10));
+            using (SolidBrush brush = new SolidBrush(ColorTranslator.FromHtml("#4b4b55")))
+            {
+                g.FillPath(brush,
+                UserControlBaseBackground.SetWindowRegion(GetInt(this.Width * _LocationX), GetInt(this.Height * BaseView.Rate_locationY), GetInt(this.Width * _width), GetInt(this.Height * BaseView.Rate_height), 10));
+            }
         }
         #region 私有方法
 
@@ -677,7 +693,8 @@ namespace Ixdenex.app.View.SimpleView
         {
             if (tbox.Name == this.myTextBox_ThresHold.Name)
             {
-                if (string.IsNullOrEmpty(myTextBox_ThresHold.Text.Trim()))//文本为空
+                double parsedThresHold;
+                if (string.IsNullOrEmpty(myTextBox_ThresHold.Text.Trim()) || !double.TryParse(myTextBox_ThresHold.Text, out parsedThresHold))//文本为空或无效
                 {
                     myTextBox_ThresHold.Text = (double.Parse(expanderDiagram.ExpParam.EThresHold.Value.ToString()) / 100).ToString("f1");
                 }
@@ -691,7 +708,8 @@ namespace Ixdenex.app.View.SimpleView
             }
             else if (tbox.Name == myTextBox_Ratio.Name)
             {
-                if (string.IsNullOrEmpty(myTextBox_Ratio.Text.Trim()))//文本为空
+                double parsedRatio;
+                if (string.IsNullOrEmpty(myTextBox_Ratio.Text.Trim()) || !double.TryParse(myTextBox_Ratio.Text, out parsedRatio))//文本为空或无效
                 {
                     myTextBox_Ratio.Text = (double.Parse(expanderDiagram.ExpParam.ERatio.Value.ToString()) / 100).ToString("f1");
                 }
@@ -713,7 +731,7 @@ namespace Ixdenex.app.View.SimpleView
                 {
                     myTextBox_Attack.Text = (expanderDiagram.ExpParam.EAttack.Value).ToString();
                 }
-                if ((ushort.Parse(myTextBox_Attack.Text)) > expanderDiagram.ExpParam.EAttack.max || (ushort.Parse(myTextBox_Attack.Text)) < expanderDiagram.ExpParam.EAttack.min)
+                if ((double.Parse(myTextBox_Attack.Text)) > expanderDiagram.ExpParam.EAttack.max || (double.Parse(myTextBox_Attack.Text)) < expanderDiagram.ExpParam.EAttack.min)
                 {
                     myTextBox_Attack.Text = (expanderDiagram.ExpParam.EAttack.Value).ToString();
                     return;
@@ -735,7 +753,7 @@ namespace Ixdenex.app.View.SimpleView
                 {
                     myTextBox_Decay.Text = (expanderDiagram.ExpParam.EDecay.Value).ToString();
                 }
-                if ((ushort.Parse(myTextBox_Decay.Text)) > expanderDiagram.ExpParam.EDecay.max || (ushort.Parse(myTextBox_Decay.Text)) < expanderDiagram.ExpParam.EDecay.min)
+                if ((double.Parse(myTextBox_Decay.Text)) > expanderDiagram.ExpParam.EDecay.max || (double.Parse(myTextBox_Decay.Text)) < expanderDiagram.ExpParam.EDecay.min)
                 {
                     myTextBox_Decay.Text = (expanderDiagram.ExpParam.EDecay.Value).ToString();
                     return;
