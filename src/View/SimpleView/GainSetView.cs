@@ -27,6 +27,8 @@ namespace Ixdenex.app.View.SimpleView
 
         private Dictionary<string, float[]> keyValuePairs_Rate = new Dictionary<string, float[]>();
 
+        private Font gainTitleFont;
+
         int startX = 17;
         int startY = 42;
 
@@ -86,7 +88,11 @@ namespace Ixdenex.app.View.SimpleView
                 control.Height = GetInt((float)this.Height * array[3]);
                 if (control.Name.Equals(this.lbl_Gain.Name) && control.Width > 0 && control.Height > 0)
                 {
-                    control.Font = new Font(BaseView._FontStyle, BaseView.title_fontSize, System.Drawing.FontStyle.Bold);
+                    if (this.gainTitleFont == null)
+                    {
+                        this.gainTitleFont = new Font(BaseView._FontStyle, BaseView.title_fontSize, System.Drawing.FontStyle.Bold);
+                    }
+                    control.Font = this.gainTitleFont;
                 }
             }
         }
@@ -98,7 +104,11 @@ namespace Ixdenex.app.View.SimpleView
             graphics.SmoothingMode = SmoothingMode.HighQuality;
             graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
             graphics.CompositingQuality = CompositingQuality.HighQuality;
-            graphics.FillPath(new SolidBrush(ColorTranslator.FromHtml("#4b4b55")), UserControlBaseBackground.SetWindowRegion(GetInt((float)this.Width * _LocationX), GetInt((float)this.Height * BaseView.Rate_locationY), GetInt((float)this.Width * _width), GetInt((float)this.Height * BaseView.Rate_height), 10));
+            using (SolidBrush brush = new SolidBrush(ColorTranslator.FromHtml("#4b4b55")))
+            using (GraphicsPath path = UserControlBaseBackground.SetWindowRegion(GetInt((float)this.Width * _LocationX), GetInt((float)this.Height * BaseView.Rate_locationY), GetInt((float)this.Width * _width), GetInt((float)this.Height * BaseView.Rate_height), 10))
+            {
+                graphics.FillPath(brush, path);
+            }
             foreach (object control in this.pnl_gains.Controls)
             {
                 if (control is GainView)
