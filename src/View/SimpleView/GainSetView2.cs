@@ -87,7 +87,12 @@ namespace Ixdenex.app.View.SimpleView
                 control.Height = GetInt(this.Height * array[3]);
                 if (control.Name.Equals(this.lbl_Gain.Name) && control.Width > 0 && control.Height > 0)
                 {
+                    Font oldFont = control.Font;
                     control.Font = new Font(BaseView._FontStyle, BaseView.title_fontSize, System.Drawing.FontStyle.Bold);
+                    if (oldFont != null && !object.ReferenceEquals(oldFont, this.pnl_gains.Font) && !object.ReferenceEquals(oldFont, control.Font))
+                    {
+                        oldFont.Dispose();
+                    }
                 }
             }
         }
@@ -99,7 +104,11 @@ namespace Ixdenex.app.View.SimpleView
             graphics.SmoothingMode = SmoothingMode.HighQuality;
             graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
             graphics.CompositingQuality = CompositingQuality.HighQuality;
-            graphics.FillPath(new SolidBrush(ColorTranslator.FromHtml("#424b54")), UserControlBaseBackground.SetWindowRegion(GetInt((float)this.Width * _LocationX), GetInt((float)this.Height * BaseView.Rate_locationY), GetInt((float)this.Width * _width), GetInt((float)this.Height * BaseView.Rate_height), 10));
+            using (SolidBrush brush = new SolidBrush(ColorTranslator.FromHtml("#424b54")))
+            using (GraphicsPath path = UserControlBaseBackground.SetWindowRegion(GetInt((float)this.Width * _LocationX), GetInt((float)this.Height * BaseView.Rate_locationY), GetInt((float)this.Width * _width), GetInt((float)this.Height * BaseView.Rate_height), 10))
+            {
+                graphics.FillPath(brush, path);
+            }
             foreach (object control in this.pnl_gains.Controls)
             {
                 if (control is GainView)
