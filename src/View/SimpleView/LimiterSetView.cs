@@ -374,7 +374,8 @@ namespace Ixdenex.app.View.SimpleView
         {
             if (tbox.Name == myTextBox_ThresHold.Name)
             {
-                if (String.IsNullOrEmpty(myTextBox_ThresHold.Text))
+                float parsedThresHold;
+                if (String.IsNullOrEmpty(myTextBox_ThresHold.Text) || !float.TryParse(myTextBox_ThresHold.Text, out parsedThresHold))
                 {
                     myTextBox_ThresHold.Text = (float.Parse((LimViewData.LimParam.LThresHold.Value).ToString()) / 100f).ToString("f1");
                 }
@@ -560,7 +561,11 @@ namespace Ixdenex.app.View.SimpleView
             g.SmoothingMode = SmoothingMode.HighQuality;//平滑度
             g.InterpolationMode = InterpolationMode.HighQualityBicubic;//插补值计算法
             g.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;//构图质量
-            g.FillPath(new SolidBrush(ColorTranslator.FromHtml("#424B54")), UserControlBaseBackground.SetWindowRegion(GetInt(Width * _LocationX), GetInt(Height * Rate_locationY), GetInt(Width * _width), GetInt(Height * Rate_height), 10));
+            using (var brush = new SolidBrush(ColorTranslator.FromHtml("#424B54")))
+            using (var path = UserControlBaseBackground.SetWindowRegion(GetInt(Width * _LocationX), GetInt(Height * Rate_locationY), GetInt(Width * _width), GetInt(Height * Rate_height), 10))
+            {
+                g.FillPath(brush, path);
+            }
         }
         #endregion
 
