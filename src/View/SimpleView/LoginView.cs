@@ -118,7 +118,11 @@ namespace Ixdenex.app.View.SimpleView
             // Fills the path returned by UserControlBaseBackground.SetWindowRegion for the whole
             // control, with 10 as its last argument, in the fixed colour #475766. A new brush is
             // created on every paint.
-            g.FillPath(new SolidBrush(ColorTranslator.FromHtml("#475766")), UserControlBaseBackground.SetWindowRegion(0, 0, this.Width, this.Height, 10));
+            using (SolidBrush brush = new SolidBrush(ColorTranslator.FromHtml("#475766")))
+            using (GraphicsPath path = UserControlBaseBackground.SetWindowRegion(0, 0, this.Width, this.Height, 10))
+            {
+                g.FillPath(brush, path);
+            }
         }
 
         private void EventHandler_Initsearch(object sender, EventArgs e)
@@ -631,6 +635,10 @@ namespace Ixdenex.app.View.SimpleView
         {
             // Resetting startY together with the rows makes the next search place its first row at
             // the top.
+            for (int i = panel_deviceList.Controls.Count - 1; i >= 0; i--)
+            {
+                panel_deviceList.Controls[i].Dispose();
+            }
             panel_deviceList.Controls.Clear();
             startY = 0;
         }
