@@ -129,11 +129,14 @@ namespace Ixdenex.app.View.SimpleView
             graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
             graphics.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
 
-            graphics.FillPath(new SolidBrush(ColorTranslator.FromHtml("#373741")),
-                UserControlBaseBackground.SetWindowRegion(GetInt(this.Width * Mix_LocationX),
+            using (SolidBrush brush = new SolidBrush(ColorTranslator.FromHtml("#373741")))
+            using (System.Drawing.Drawing2D.GraphicsPath path = UserControlBaseBackground.SetWindowRegion(GetInt(this.Width * Mix_LocationX),
                 GetInt(this.Height * Rate_locationY), GetInt(this.Width * Mix_width)
                 + GetInt(this.Width * Out_width),
-                GetInt(this.Height * Rate_height), 10));
+                GetInt(this.Height * Rate_height), 10))
+            {
+                graphics.FillPath(brush, path);
+            }
             foreach (Control ct in this.pnl_output.Controls)
             {
                 if (ct is GainView)
@@ -580,7 +583,12 @@ namespace Ixdenex.app.View.SimpleView
                         {
                             (c as Label).Location = new Point((ctrl as Control).Width - (c as Label).Width,
                                 ((ctrl as Control).Height - (c as Label).Height) / 2);
+                            Font oldFont = (c as Label).Font;
                             (c as Label).Font = new Font(_FontStyle, _fontSize, FontStyle.Regular);
+                            if (!ReferenceEquals(oldFont, (c as Label).Font))
+                            {
+                                oldFont.Dispose();
+                            }
                         }
                     }
                     if (int.Parse((ctrl as Panel).Tag.ToString()) < InitOutputCount)
