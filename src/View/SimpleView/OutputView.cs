@@ -149,6 +149,11 @@ namespace Ixdenex.app.View.SimpleView
             // the current binding unchanged.
             if (int.Parse(Tag.ToString()) < keyValuePairs_viewdata.Count)
             {
+                if (_outpViewData != null)
+                {
+                    _outpViewData.ChanName.PropertyChanged -= new PropertyChangedEventHandler(ChannelName_PropertyChanged);
+                    _outpViewData.MeterValue.PropertyChanged -= new PropertyChangedEventHandler(MeterValue_PropertyChanged);
+                }
                 _outpViewData = (OutputViewData)keyValuePairs_viewdata[int.Parse(Tag.ToString())];
 
                 UpdateParam();
@@ -191,6 +196,19 @@ namespace Ixdenex.app.View.SimpleView
             DevManager.ChnMuteEvent += DevManager_ChnMuteEvent;
             DevManager.MeterLeverEvent += DevManager_MeterLeverEvent;
             LimiterSetView.EventHandler_GR_PropertyChanged+=EventHandler_GR_PropertyChanged;
+            Disposed += OutputView_Disposed;
+        }
+
+        private void OutputView_Disposed(object sender, EventArgs e)
+        {
+            DevManager.ChnMuteEvent -= DevManager_ChnMuteEvent;
+            DevManager.MeterLeverEvent -= DevManager_MeterLeverEvent;
+            LimiterSetView.EventHandler_GR_PropertyChanged -= EventHandler_GR_PropertyChanged;
+            if (_childFont != null)
+            {
+                _childFont.Dispose();
+                _childFont = null;
+            }
         }
 
         void EventHandler_GR_PropertyChanged(object sender, EventArgs e)
@@ -328,8 +346,13 @@ namespace Ixdenex.app.View.SimpleView
         {
 
         }
+        private Font _childFont;
         private void OutputView_SizeChanged(object sender, EventArgs e)
         {
+            if (_childFont == null)
+            {
+                _childFont = new Font(_FontStyle, _fontSize);
+            }
             foreach (var item in Controls)
             {
                 Control c = item as Control;
@@ -355,7 +378,7 @@ namespace Ixdenex.app.View.SimpleView
                     c.Height = h;
                 }
 
-                c.Font = new Font(_FontStyle, _fontSize);
+                c.Font = _childFont;
 
             }
         }
