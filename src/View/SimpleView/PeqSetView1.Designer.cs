@@ -141,7 +141,7 @@ namespace Ixdenex.app.View.SimpleView
                                     eqViewData.EqParam.EQFilter[addrIdx].QValue.Value = BitConverter.ToInt16(qvalueByte, 0); 
                                     eqViewData.EqParam.EQFilter[addrIdx].SubType.Value = typeVal[subTypeval];
                                     eqViewData.EqParam.EQFilter[addrIdx].ByPass.Value = ByPass;
-                                    if (index == Index_In)
+                                    if (index == Index_In && addrIdx == peqDiagram_in.CurrentEQIndex)
                                     {
                                         lbl_Freq_Text.Text = _typeName[subTypeval];
                                         DrowItem_Type.Tag = subTypeval;
@@ -170,7 +170,7 @@ namespace Ixdenex.app.View.SimpleView
             {
                 DevManager.CurrentVertex.IsLoadSceneFile = true;
                 EqViewData eqViewData = (EqViewData)keyValuePairs_DataSource[CurrDevTimeStamp][ViewSource.inPeq.ToString()][index];
-                for (int addrIdx = 0; addrIdx < _eqViewData.EqParam.EQFilter.Count; addrIdx++)
+                for (int addrIdx = 0; addrIdx < eqViewData.EqParam.EQFilter.Count; addrIdx++)
                 {
                     eqViewData.EqParam.EQFilter[addrIdx].ByPass.Value = true;
                     eqViewData.EqParam.EQFilter[addrIdx].Freq.Value = _eqFreq[addrIdx];
@@ -313,6 +313,7 @@ namespace Ixdenex.app.View.SimpleView
                 {
                     if (c.Width > 0 && c.Height > 0)
                     {
+                        Font oldFont = c.Font;
                         if (c.Name == lbl_peq.Name)
                         {
                             c.Font = new Font(_FontStyle, Math.Min(c.Width * 0.30f, c.Height * 0.55f), FontStyle.Bold);
@@ -332,6 +333,10 @@ namespace Ixdenex.app.View.SimpleView
                         else
                         {
                             c.Font = new Font(_FontStyle, Math.Min(c.Width * 0.25f, c.Height * 0.55f), FontStyle.Regular);
+                        }
+                        if (oldFont != null && !ReferenceEquals(oldFont, c.Font) && !ReferenceEquals(oldFont, this.panel1.Font))
+                        {
+                            oldFont.Dispose();
                         }
                     }
                 }
@@ -383,13 +388,16 @@ namespace Ixdenex.app.View.SimpleView
             for (int i = 0; i < _eqViewData.EqParam.EQFilter.Count; i++)
             {
                 this._checkedButtonBypass[i].Value = _eqViewData.EqParam.EQFilter[i].ByPass;
+                _eqViewData.EqParam.EQFilter[i].QValue.PropertyChanged -= Value_Changed;
                 _eqViewData.EqParam.EQFilter[i].QValue.PropertyChanged += Value_Changed;
+                _eqViewData.EqParam.EQFilter[i].SubType.PropertyChanged -= SubValue_Changed;
                 _eqViewData.EqParam.EQFilter[i].SubType.PropertyChanged += SubValue_Changed;
                 if (isAddNewDev)
                 {
                     _eqViewData.EqParam.EQFilter[i].Freq.Value = _eqFreq[i];
                     _eqViewData.EqParam.ByPassAll.Value = true;
                 }
+                _eqViewData.EqParam.EQFilter[i].SubType.PropertyChanged -= SubValue_Changed;
                 _eqViewData.EqParam.EQFilter[i].SubType.PropertyChanged += SubValue_Changed;
             }
             if (_eqViewData.EqParam.ByPassAll.Value)
@@ -451,7 +459,11 @@ namespace Ixdenex.app.View.SimpleView
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
             g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
             g.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
-            g.FillPath(new SolidBrush(ColorTranslator.FromHtml("#4b4b55")), UserControlBaseBackground.SetWindowRegion(GetInt(this.Width * _LocationX), GetInt(this.Height * Rate_locationY), GetInt(this.Width * _width), GetInt(this.Height * Rate_height), 10));
+            using (SolidBrush brush = new SolidBrush(ColorTranslator.FromHtml("#4b4b55")))
+            using (var path = UserControlBaseBackground.SetWindowRegion(GetInt(this.Width * _LocationX), GetInt(this.Height * Rate_locationY), GetInt(this.Width * _width), GetInt(this.Height * Rate_height), 10))
+            {
+                g.FillPath(brush, path);
+            }
         }
 
         public override void Init()
@@ -567,6 +579,12 @@ namespace Ixdenex.app.View.SimpleView
             {
                 if (txt_Freq.Text == "")
                     txt_Freq.Text = "20";
+                double parsedFreq;
+                if (!double.TryParse(this.txt_Freq.Text, out parsedFreq))
+                {
+                    this.txt_Freq.Text = ((double)_eqViewData.EqParam.EQFilter[peqDiagram_in.CurrentEQIndex].Freq.Value / 10).ToString("f1");
+                    return;
+                }
                 if ((uint)(double.Parse(this.txt_Freq.Text) * 10) > _eqViewData.EqParam.EQFilter[peqDiagram_in.CurrentEQIndex].Freq.max ||
                     (uint)(double.Parse(this.txt_Freq.Text) * 10) < _eqViewData.EqParam.EQFilter[peqDiagram_in.CurrentEQIndex].Freq.min)
                 {
@@ -592,6 +610,12 @@ namespace Ixdenex.app.View.SimpleView
             {
                 if (this.txt_gain.Text == "")
                     txt_gain.Text = "-15";
+                double parsedGain;
+                if (!double.TryParse(this.txt_gain.Text, out parsedGain))
+                {
+                    this.txt_gain.Text = ((double)_eqViewData.EqParam.EQFilter[peqDiagram_in.CurrentEQIndex].Gain.Value / 10).ToString("f1");
+                    return;
+                }
                 if ((int)(double.Parse(this.txt_gain.Text) * 10) > _eqViewData.EqParam.EQFilter[peqDiagram_in.CurrentEQIndex].Gain.max ||
                     (int)(double.Parse(this.txt_gain.Text) * 10) < _eqViewData.EqParam.EQFilter[peqDiagram_in.CurrentEQIndex].Gain.min)
                 {
@@ -617,6 +641,12 @@ namespace Ixdenex.app.View.SimpleView
             {
                 if (this.txt_oct.Text == "")
                     txt_oct.Text = "0.05";
+                double parsedOct;
+                if (!double.TryParse(this.txt_oct.Text, out parsedOct))
+                {
+                    this.txt_oct.Text = ((double)_eqViewData.EqParam.EQFilter[peqDiagram_in.CurrentEQIndex].QValue.Value / 100).ToString("f2");
+                    return;
+                }
                 if ((int)(double.Parse(this.txt_oct.Text) * 100) > _eqViewData.EqParam.EQFilter[peqDiagram_in.CurrentEQIndex].QValue.max ||
                    (int)(double.Parse(this.txt_oct.Text) * 100) < _eqViewData.EqParam.EQFilter[peqDiagram_in.CurrentEQIndex].QValue.min)
                 {
