@@ -158,7 +158,7 @@ namespace Ixdenex.app.View.SimpleView
             // 
             this.lbl_currEqIndex14.BackColor = System.Drawing.Color.Gray;
             this.lbl_currEqIndex14.ForeColor = System.Drawing.Color.Black;
-            this.lbl_currEqIndex14.Location = new System.Drawing.Point(442, 241);
+            this.lbl_currEqIndex14.Location = new System.Drawing.Point(508, 241);
             this.lbl_currEqIndex14.Name = "lbl_currEqIndex14";
             this.lbl_currEqIndex14.Size = new System.Drawing.Size(15, 15);
             this.lbl_currEqIndex14.TabIndex = 332;
@@ -169,7 +169,7 @@ namespace Ixdenex.app.View.SimpleView
             // 
             this.lbl_currEqIndex13.BackColor = System.Drawing.Color.Gray;
             this.lbl_currEqIndex13.ForeColor = System.Drawing.Color.Black;
-            this.lbl_currEqIndex13.Location = new System.Drawing.Point(508, 241);
+            this.lbl_currEqIndex13.Location = new System.Drawing.Point(442, 241);
             this.lbl_currEqIndex13.Name = "lbl_currEqIndex13";
             this.lbl_currEqIndex13.Size = new System.Drawing.Size(15, 15);
             this.lbl_currEqIndex13.TabIndex = 331;
