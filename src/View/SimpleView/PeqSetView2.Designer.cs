@@ -99,10 +99,11 @@ namespace Ixdenex.app.View.SimpleView
         }
         private void ChangeBoxMsg(TextBox tbox)
         {
+            double parsed;
             if (tbox.Name == txt_Freq.Name)
             {
                 if (txt_Freq.Text != "" &&
-                    ((uint)(double.Parse(txt_Freq.Text) * 10) > this._eqViewData.EqParam.EQFilter[peqDiagram_out.CurrentEQIndex].Freq.max ||
+                    (!double.TryParse(txt_Freq.Text, out parsed) || (uint)(double.Parse(txt_Freq.Text) * 10) > this._eqViewData.EqParam.EQFilter[peqDiagram_out.CurrentEQIndex].Freq.max ||
                     (uint)(double.Parse(txt_Freq.Text) * 10) < this._eqViewData.EqParam.EQFilter[peqDiagram_out.CurrentEQIndex].Freq.min))
                 {
                     this.txt_Freq.Text = (double.Parse(this._eqViewData.EqParam.EQFilter[this.peqDiagram_out.CurrentEQIndex].Freq.Value.ToString()) / 10).ToString("f1"); ;
@@ -128,7 +129,7 @@ namespace Ixdenex.app.View.SimpleView
             else if (tbox.Name == txt_gain.Name)
             {
                 if (txt_gain.Text != "" &&
-                    ((int)(double.Parse(txt_gain.Text) * 10) > this._eqViewData.EqParam.EQFilter[peqDiagram_out.CurrentEQIndex].Gain.max ||
+                    (!double.TryParse(txt_gain.Text, out parsed) || (int)(double.Parse(txt_gain.Text) * 10) > this._eqViewData.EqParam.EQFilter[peqDiagram_out.CurrentEQIndex].Gain.max ||
                     (int)(double.Parse(txt_gain.Text) * 10) < this._eqViewData.EqParam.EQFilter[peqDiagram_out.CurrentEQIndex].Gain.min))
                 {
                     this.txt_gain.Text = (double.Parse(this._eqViewData.EqParam.EQFilter[this.peqDiagram_out.CurrentEQIndex].Gain.Value.ToString()) / 10).ToString("f1"); ;
@@ -154,7 +155,7 @@ namespace Ixdenex.app.View.SimpleView
             else if (tbox.Name == txt_oct.Name)
             {
                 if (txt_oct.Text != "" &&
-                    ((int)(double.Parse(txt_oct.Text) * 100) > this._eqViewData.EqParam.EQFilter[peqDiagram_out.CurrentEQIndex].QValue.max ||
+                    (!double.TryParse(txt_oct.Text, out parsed) || (int)(double.Parse(txt_oct.Text) * 100) > this._eqViewData.EqParam.EQFilter[peqDiagram_out.CurrentEQIndex].QValue.max ||
                     (int)(double.Parse(txt_oct.Text) * 100) < this._eqViewData.EqParam.EQFilter[peqDiagram_out.CurrentEQIndex].QValue.min))
                 {
                     this.txt_oct.Text = (double.Parse(this._eqViewData.EqParam.EQFilter[this.peqDiagram_out.CurrentEQIndex].QValue.Value.ToString()) / 100).ToString("f2"); ;
