@@ -232,7 +232,7 @@ namespace Ixdenex.app.View.SimpleView
                     eqViewData.EqParam.EQFilter[num2].QValue.Value = (int) BitConverter.ToInt16(numArray3, 0);
                     eqViewData.EqParam.EQFilter[num2].SubType.Value = this.typeVal[index1];
                     eqViewData.EqParam.EQFilter[num2].ByPass.Value = flag;
-                    if (num1 != BaseConfigView.Index_out)
+                    if (num1 != BaseConfigView.Index_out || num2 != this.peqDiagram_out.CurrentEQIndex)
                       break;
                     this.lbl_Freq_Text.Text = this._typeName[index1];
                     this.DrowItem_Type.Tag = (object) index1;
@@ -265,7 +265,7 @@ namespace Ixdenex.app.View.SimpleView
         {
           EqViewData eqViewData = (EqViewData) dictionary[index];
           eqViewData.EqParam.ByPassAll.Value = false;
-          for (int index1 = 0; index1 < this._eqViewData.EqParam.EQFilter.Count; ++index1)
+          for (int index1 = 0; index1 < eqViewData.EqParam.EQFilter.Count; ++index1)
           {
             eqViewData.EqParam.EQFilter[index1].Freq.Value = this._eqFreq[index1];
             eqViewData.EqParam.EQFilter[index1].QValue.Value = 100;
@@ -276,8 +276,8 @@ namespace Ixdenex.app.View.SimpleView
           if (index == BaseConfigView.Index_out)
             this.lbl_Freq_Text.Text = this._typeName[0];
           eqViewData.EqParam.ByPassAll.Value = true;
-          DevManager.CurrentVertex.IsLoadSceneFile = false;
         }
+        DevManager.CurrentVertex.IsLoadSceneFile = false;
       }
       catch
       {
@@ -463,6 +463,8 @@ namespace Ixdenex.app.View.SimpleView
       for (int index = 0; index < this._eqViewData.EqParam.EQFilter.Count; ++index)
       {
         this._checkedButtonBypass[index].Value = (INotifyValue) this._eqViewData.EqParam.EQFilter[index].ByPass;
+        this._eqViewData.EqParam.EQFilter[index].QValue.PropertyChanged -= new PropertyChangedEventHandler(this.Value_Changed);
+        this._eqViewData.EqParam.EQFilter[index].SubType.PropertyChanged -= new PropertyChangedEventHandler(this.SubValue_Changed);
         this._eqViewData.EqParam.EQFilter[index].QValue.PropertyChanged += new PropertyChangedEventHandler(this.Value_Changed);
         this._eqViewData.EqParam.EQFilter[index].SubType.PropertyChanged += new PropertyChangedEventHandler(this.SubValue_Changed);
       }
@@ -521,7 +523,9 @@ namespace Ixdenex.app.View.SimpleView
       graphics.SmoothingMode = SmoothingMode.HighQuality;
       graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
       graphics.CompositingQuality = CompositingQuality.HighQuality;
-      graphics.FillPath((Brush) new SolidBrush(ColorTranslator.FromHtml("#424b54")), UserControlBaseBackground.SetWindowRegion(GetInt((double) this.Width * this._LocationX), GetInt((double) this.Height * BaseView.Rate_locationY), GetInt((double) this.Width * this._width), GetInt((double) this.Height * BaseView.Rate_height), 10));
+      using (SolidBrush brush = new SolidBrush(ColorTranslator.FromHtml("#424b54")))
+      using (GraphicsPath path = UserControlBaseBackground.SetWindowRegion(GetInt((double) this.Width * this._LocationX), GetInt((double) this.Height * BaseView.Rate_locationY), GetInt((double) this.Width * this._width), GetInt((double) this.Height * BaseView.Rate_height), 10))
+        graphics.FillPath((Brush) brush, path);
     }
   }
 }
