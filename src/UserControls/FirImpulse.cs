@@ -53,7 +53,8 @@ namespace Ixdenex.app.UserControls
             RectangleF rect = new RectangleF(bgMargin.Left, bgMargin.Top, graphWidth, graphHeight);
             if (isDrawRectBackColor)
             {
-                g.FillRectangle(new SolidBrush(GridBackColor), rect);
+                using (SolidBrush backBrush = new SolidBrush(GridBackColor))
+                    g.FillRectangle(backBrush, rect);
             }
             using (Pen gridPen = new Pen(GridColor))
             using (Brush textBrush = new SolidBrush(ForeColor))

@@ -213,7 +213,8 @@ namespace Ixdenex.app.UserControls
             float right = GetX(FreqMax);
             if (isDrawRectBackColor)
             {
-                g.FillRectangle(new SolidBrush(GridBackColor), new RectangleF(left, bgMargin.Top, right - left, graphHeight));
+                using (SolidBrush backBrush = new SolidBrush(GridBackColor))
+                    g.FillRectangle(backBrush, new RectangleF(left, bgMargin.Top, right - left, graphHeight));
             }
             using (Pen gridPen = new Pen(GridColor))
             using (Brush textBrush = new SolidBrush(ForeColor))
