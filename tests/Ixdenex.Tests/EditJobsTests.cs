@@ -74,6 +74,8 @@ namespace Ixdenex.Tests
             Enter(Field<TextBox>(view, "myTextBox_ThresHold"), "-30");
             Echo(echoEvent, () => Enter(Field<TextBox>(view, "myTextBox_ThresHold"), "-20"), address, d => Word(d, 0) == -2000);
             Assert.Equal(-20.0, Ui(() => Property(Field<CoordDiagram>(view, diagram), "Threshold")));
+            Enter(Field<TextBox>(view, "myTextBox_ThresHold"), "-");
+            Assert.Equal("-20.0", Ui(() => Field<TextBox>(view, "myTextBox_ThresHold").Text));
             Echo(echoEvent, () => Enter(Field<TextBox>(view, "myTextBox_Ratio"), "4"), address, d => Word(d, 1) == 400);
             Echo(echoEvent, () => Enter(Field<TextBox>(view, "myTextBox_Attack"), "30"), attack, d => Word(d, 0) == 30);
             Echo(echoEvent, () => Press(Field<PictureBox>(view, "pic_release_add")), release, d => Word(d, 0) == 13);

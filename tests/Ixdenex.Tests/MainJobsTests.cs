@@ -36,6 +36,13 @@ namespace Ixdenex.Tests
             Ui(() => notice.Close());
             Assert.True(Ui(() => BaseConfigView.isLock && !menu.Enabled), "a wrong PIN keeps the window locked");
 
+            Post(() => Call(Main, "Pic_MouseDown", Field<PictureBox>(Main, "pic_lock"), LeftClick));
+            LockWinForm form = Dialog<LockWinForm>();
+            Post(() => Call(form, "txt_pwd_KeyPress", Field<TextBox>(form, "txt_pwd"), new KeyPressEventArgs('a')));
+            Assert.True(Ui(() => form.Visible && form.DialogResult == DialogResult.None), "a letter typed into the PIN box leaves the dialog open");
+            Ui(() => form.Close());
+            WaitFor(() => !form.Visible, "the dialog closed");
+
             Unlock("admin", "1234");
             WaitFor(() => !BaseConfigView.isLock && menu.Enabled, "the unlock reply");
         }

@@ -156,6 +156,14 @@ namespace Ixdenex.Tests
             Ui(() => Field<ComboBox>(form, "cbox_limiter").SelectedIndex = 1);
             Call(form, "Btn_ok_Click", null, EventArgs.Empty);
             Assert.Equal(Text("Mod_Error2"), CloseNotice());
+            form = OpenAccountForm(admin, "pic_btn_edit");
+            Ui(() =>
+            {
+                Field<TextBox>(form, "txt_pwd").Text = "4321";
+                Field<ComboBox>(form, "cbox_limiter").SelectedIndex = 1;
+            });
+            Call(form, "Btn_ok_Click", null, EventArgs.Empty);
+            Assert.Equal(Text("Mod_Error2"), CloseNotice());
 
             form = OpenAccountForm(Row(rows, "tech"), "pic_btn_del");
             Call(form, "Btn_ok_Click", null, EventArgs.Empty);
