@@ -450,7 +450,7 @@ namespace DeviceStandIn
         private void FirRead(byte[] payload, List<byte[]> replies)
         {
             Protocal.FirParamterResponse request = (Protocal.FirParamterResponse)DataPack.ToStruct(payload, typeof(Protocal.FirParamterResponse));
-            // FIR write (issue G2, XOVERView.EventHandler_DownLoadFir).
+            // FIR write (XOVERView.EventHandler_DownLoadFir).
             if (request.Index_ID == 2 && request.OutChn < outputs)
             {
                 for (int k = 0; k + 4 <= request.FirData.Length; k += 4)

@@ -16,7 +16,7 @@ using static Ixdenex.Tests.MainWindow;
 
 namespace Ixdenex.Tests
 {
-    /// <summary>The main window's own jobs (issue H, first part), run as a user runs them.</summary>
+    /// <summary>The main window's own jobs, run as a user runs them.</summary>
     [Collection("Device stand-in")]
     public class MainJobsTests
     {

@@ -19,7 +19,7 @@ using static Ixdenex.Tests.MainWindow;
 namespace Ixdenex.Tests
 {
     /// <summary>
-    /// The editing views of the flow bar (issues G1, G2) in the running window: each is opened by
+    /// The editing views of the flow bar in the running window: each is opened by
     /// its block and driven as a user does; what it sends is read from the stand-in's echo.
     /// </summary>
     [Collection("Device stand-in")]
