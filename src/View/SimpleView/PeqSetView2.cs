@@ -33,10 +33,10 @@ namespace Ixdenex.app.View.SimpleView
     private List<Label> _labelsEqIndex;
     private List<PictureBox> _pictureBoxes;
     private List<TextBox> _textBoxes;
-    private double _LocationX = 74.0 / (double) BaseView.ContentFormWidth;
-    private double _width = 700.0 / (double) BaseView.ContentFormWidth;
+    private double _LocationX = 74.0 / BaseView.ContentFormWidth;
+    private double _width = 700.0 / BaseView.ContentFormWidth;
     private readonly EqFilterType[] typeVal = new EqFilterType[5]{ EqFilterType.Peq, EqFilterType.LS6, EqFilterType.LS12, EqFilterType.HS6, EqFilterType.HS12 };
-    private readonly uint[] _eqFreq = new uint[15]{ (uint) 250, (uint) 400, (uint) 630, 1000U, (uint) 1600, (uint) 2500, (uint) 4000, (uint) 6300, 10000U, (uint) 16000, (uint) 25000, 40000U, 63000U, 100000U, 160000U };
+    private readonly uint[] _eqFreq = new uint[15]{ 250, 400, 630, 1000U, 1600, 2500, 4000, 6300, 10000U, 16000, 25000, 40000U, 63000U, 100000U, 160000U };
     private string CurrTrackBarName = "";
     private int startFilterX;
     private List<LevelTrackBar> levelTrackBars;
@@ -114,10 +114,10 @@ namespace Ixdenex.app.View.SimpleView
 
     private void InitCrtlLoaction()
     {
-      foreach (Control control in (ArrangedElementCollection) this.panel1.Controls)
+      foreach (Control control in this.panel1.Controls)
       {
-        double[] numArray = new double[4]{ (double) control.Location.X / (double) BaseView.ContentFormWidth, (double) control.Location.Y / (double) BaseView.ContentFormHeight, (double) control.Width / (double) BaseView.ContentFormWidth, (double) control.Height / (double) BaseView.ContentFormHeight };
-        this.keyValuePairs_Rate.Add(control.Name, numArray);
+        double[] rates = new double[4]{ (double) control.Location.X / BaseView.ContentFormWidth, (double) control.Location.Y / BaseView.ContentFormHeight, (double) control.Width / BaseView.ContentFormWidth, (double) control.Height / BaseView.ContentFormHeight };
+        this.keyValuePairs_Rate.Add(control.Name, rates);
       }
     }
 
@@ -144,103 +144,103 @@ namespace Ixdenex.app.View.SimpleView
       ushort[] addrTab = dspCmdData.addrTab;
       for (int addrIndex = 0; addrIndex < addrTab.Length; ++addrIndex)
       {
-        ushort num = addrTab[addrIndex];
-        int addrChnIndex1 = this.GetAddrChnIndex(DspChnnAddress.OutPeqAddr1, num);
-        int addrChnIndex2 = this.GetAddrChnIndex(DspChnnAddress.OutPeqAddr2, num);
-        int addrChnIndex3 = this.GetAddrChnIndex(DspChnnAddress.OutPeqAddr3, num);
-        int addrChnIndex4 = this.GetAddrChnIndex(DspChnnAddress.OutPeqAddr4, num);
-        int addrChnIndex5 = this.GetAddrChnIndex(DspChnnAddress.OutPeqAddr5, num);
-        int addrChnIndex6 = this.GetAddrChnIndex(DspChnnAddress.OutPeqAddr6, num);
-        int addrChnIndex7 = this.GetAddrChnIndex(DspChnnAddress.OutPeqAddr7, num);
-        int addrChnIndex8 = this.GetAddrChnIndex(DspChnnAddress.OutPeqAddr8, num);
-        int num1 = -1;
-        int num2 = -1;
+        ushort address = addrTab[addrIndex];
+        int addrChnIndex1 = this.GetAddrChnIndex(DspChnnAddress.OutPeqAddr1, address);
+        int addrChnIndex2 = this.GetAddrChnIndex(DspChnnAddress.OutPeqAddr2, address);
+        int addrChnIndex3 = this.GetAddrChnIndex(DspChnnAddress.OutPeqAddr3, address);
+        int addrChnIndex4 = this.GetAddrChnIndex(DspChnnAddress.OutPeqAddr4, address);
+        int addrChnIndex5 = this.GetAddrChnIndex(DspChnnAddress.OutPeqAddr5, address);
+        int addrChnIndex6 = this.GetAddrChnIndex(DspChnnAddress.OutPeqAddr6, address);
+        int addrChnIndex7 = this.GetAddrChnIndex(DspChnnAddress.OutPeqAddr7, address);
+        int addrChnIndex8 = this.GetAddrChnIndex(DspChnnAddress.OutPeqAddr8, address);
+        int channel = -1;
+        int filterIndex = -1;
         if (addrChnIndex1 >= 0)
         {
-          num1 = 0;
-          num2 = addrChnIndex1;
+          channel = 0;
+          filterIndex = addrChnIndex1;
         }
         else if (addrChnIndex2 >= 0)
         {
-          num1 = 1;
-          num2 = addrChnIndex2;
+          channel = 1;
+          filterIndex = addrChnIndex2;
         }
         else if (addrChnIndex3 >= 0)
         {
-          num1 = 2;
-          num2 = addrChnIndex3;
+          channel = 2;
+          filterIndex = addrChnIndex3;
         }
         else if (addrChnIndex4 >= 0)
         {
-          num1 = 3;
-          num2 = addrChnIndex4;
+          channel = 3;
+          filterIndex = addrChnIndex4;
         }
         else if (addrChnIndex5 >= 0)
         {
-          num1 = 4;
-          num2 = addrChnIndex5;
+          channel = 4;
+          filterIndex = addrChnIndex5;
         }
         else if (addrChnIndex6 >= 0)
         {
-          num1 = 5;
-          num2 = addrChnIndex6;
+          channel = 5;
+          filterIndex = addrChnIndex6;
         }
         else if (addrChnIndex7 >= 0)
         {
-          num1 = 6;
-          num2 = addrChnIndex7;
+          channel = 6;
+          filterIndex = addrChnIndex7;
         }
         else if (addrChnIndex8 >= 0)
         {
-          num1 = 7;
-          num2 = addrChnIndex8;
+          channel = 7;
+          filterIndex = addrChnIndex8;
         }
-        if (num1 >= 0)
+        if (channel >= 0)
         {
-          Console.WriteLine("section_index===============" + (object) num2);
-          if (num1 < BaseConfigView.InitOutputCount)
+          Console.WriteLine("section_index===============" + filterIndex);
+          if (channel < BaseConfigView.InitOutputCount)
           {
             Dictionary<int, object> dictionary = BaseConfigView.keyValuePairs_DataSource[CtrlBase.CurrDevTimeStamp][CtrlBase.ViewSource.outPeq.ToString()];
-            if (num1 < dictionary.Count)
+            if (channel < dictionary.Count)
             {
-              EqViewData eqViewData = (EqViewData) dictionary[num1];
+              EqViewData eqViewData = (EqViewData) dictionary[channel];
               switch (dspCmdData.RecRule)
               {
                 case 0:
-                  if (num1 >= 0)
+                  if (channel >= 0)
                   {
-                    byte[] numArray1 = new byte[4];
-                    byte[] numArray2 = new byte[2];
-                    byte[] numArray3 = new byte[2];
-                    byte[] numArray4 = new byte[2];
-                    byte[] numArray5 = new byte[2];
+                    byte[] freqBytes = new byte[4];
+                    byte[] gainBytes = new byte[2];
+                    byte[] qBytes = new byte[2];
+                    byte[] typeBytes = new byte[2];
+                    byte[] byPassBytes = new byte[2];
                     for (int index = 0; index < 4; ++index)
                     {
-                      numArray1[index] = dspCmdData.values[addrIndex * 12 + index];
+                      freqBytes[index] = dspCmdData.values[addrIndex * 12 + index];
                       if (index < 2)
                       {
-                        numArray2[index] = dspCmdData.values[addrIndex * 12 + index + 4];
-                        numArray3[index] = dspCmdData.values[addrIndex * 12 + index + 6];
-                        numArray4[index] = dspCmdData.values[addrIndex * 12 + index + 8];
-                        numArray5[index] = dspCmdData.values[addrIndex * 12 + index + 10];
+                        gainBytes[index] = dspCmdData.values[addrIndex * 12 + index + 4];
+                        qBytes[index] = dspCmdData.values[addrIndex * 12 + index + 6];
+                        typeBytes[index] = dspCmdData.values[addrIndex * 12 + index + 8];
+                        byPassBytes[index] = dspCmdData.values[addrIndex * 12 + index + 10];
                       }
                     }
-                    int index1 = (int) BitConverter.ToInt16(numArray4, 0);
-                    bool flag = BitConverter.ToInt16(numArray5, 0) == (short) 0;
-                    eqViewData.EqParam.EQFilter[num2].Freq.Value = (uint) BitConverter.ToInt32(numArray1, 0);
-                    eqViewData.EqParam.EQFilter[num2].Gain.Value = (int) BitConverter.ToInt16(numArray2, 0) / 10;
-                    eqViewData.EqParam.EQFilter[num2].QValue.Value = (int) BitConverter.ToInt16(numArray3, 0);
-                    eqViewData.EqParam.EQFilter[num2].SubType.Value = this.typeVal[index1];
-                    eqViewData.EqParam.EQFilter[num2].ByPass.Value = flag;
-                    if (num1 != BaseConfigView.Index_out || num2 != this.peqDiagram_out.CurrentEQIndex)
+                    int typeIndex = BitConverter.ToInt16(typeBytes, 0);
+                    bool byPass = BitConverter.ToInt16(byPassBytes, 0) == 0;
+                    eqViewData.EqParam.EQFilter[filterIndex].Freq.Value = (uint) BitConverter.ToInt32(freqBytes, 0);
+                    eqViewData.EqParam.EQFilter[filterIndex].Gain.Value = BitConverter.ToInt16(gainBytes, 0) / 10;
+                    eqViewData.EqParam.EQFilter[filterIndex].QValue.Value = BitConverter.ToInt16(qBytes, 0);
+                    eqViewData.EqParam.EQFilter[filterIndex].SubType.Value = this.typeVal[typeIndex];
+                    eqViewData.EqParam.EQFilter[filterIndex].ByPass.Value = byPass;
+                    if (channel != BaseConfigView.Index_out || filterIndex != this.peqDiagram_out.CurrentEQIndex)
                       break;
-                    this.lbl_Freq_Text.Text = this._typeName[index1];
-                    this.DrowItem_Type.Tag = (object) index1;
+                    this.lbl_Freq_Text.Text = this._typeName[typeIndex];
+                    this.DrowItem_Type.Tag = typeIndex;
                     break;
                   }
                   break;
                 case 4:
-                  this.ResetAll(num1);
+                  this.ResetAll(channel);
                   break;
                 case 5:
                   eqViewData.EqParam.ByPassAll.Value = false;
@@ -265,13 +265,13 @@ namespace Ixdenex.app.View.SimpleView
         {
           EqViewData eqViewData = (EqViewData) dictionary[index];
           eqViewData.EqParam.ByPassAll.Value = false;
-          for (int index1 = 0; index1 < eqViewData.EqParam.EQFilter.Count; ++index1)
+          for (int filterIndex = 0; filterIndex < eqViewData.EqParam.EQFilter.Count; ++filterIndex)
           {
-            eqViewData.EqParam.EQFilter[index1].Freq.Value = this._eqFreq[index1];
-            eqViewData.EqParam.EQFilter[index1].QValue.Value = 100;
-            eqViewData.EqParam.EQFilter[index1].Gain.Value = 0;
-            eqViewData.EqParam.EQFilter[index1].SubType.Value = this.typeVal[0];
-            eqViewData.EqParam.EQFilter[index1].ByPass.Value = true;
+            eqViewData.EqParam.EQFilter[filterIndex].Freq.Value = this._eqFreq[filterIndex];
+            eqViewData.EqParam.EQFilter[filterIndex].QValue.Value = 100;
+            eqViewData.EqParam.EQFilter[filterIndex].Gain.Value = 0;
+            eqViewData.EqParam.EQFilter[filterIndex].SubType.Value = this.typeVal[0];
+            eqViewData.EqParam.EQFilter[filterIndex].ByPass.Value = true;
           }
           if (index == BaseConfigView.Index_out)
             this.lbl_Freq_Text.Text = this._typeName[0];
@@ -292,7 +292,7 @@ namespace Ixdenex.app.View.SimpleView
 
     private void Chk_btn_reset_MouseDown(object sender, MouseEventArgs e)
     {
-      (sender as CheckedButton).CheckedBackPic = (Image) Ixdenex.app.Properties.Resources.btnback5;
+      (sender as CheckedButton).CheckedBackPic = Ixdenex.app.Properties.Resources.btnback5;
     }
 
     private void Chk_btn_reset_MouseLeave(object sender, EventArgs e)
@@ -333,19 +333,19 @@ namespace Ixdenex.app.View.SimpleView
 
     private void Pnl_Type_DropDown_SizeChanged(object sender, EventArgs e)
     {
-      this.lbl_Freq_Text.Width = GetInt((double) this.pnl_Type_DropDown.Width * 63.0 / 100.0);
-      this.lbl_Freq_Text.Height = GetInt((double) this.pnl_Type_DropDown.Height * 21.0 / 30.0);
-      this.lbl_Freq_Text.Location = new Point(GetInt((double) this.pnl_Type_DropDown.Width * 6.0 / 100.0), (this.pnl_Type_DropDown.Height - this.lbl_Freq_Text.Height) / 2);
-      this.pic_btn_freq.Width = GetInt((double) this.pnl_Type_DropDown.Width * 25.0 / 100.0);
+      this.lbl_Freq_Text.Width = GetInt(this.pnl_Type_DropDown.Width * 63.0 / 100.0);
+      this.lbl_Freq_Text.Height = GetInt(this.pnl_Type_DropDown.Height * 21.0 / 30.0);
+      this.lbl_Freq_Text.Location = new Point(GetInt(this.pnl_Type_DropDown.Width * 6.0 / 100.0), (this.pnl_Type_DropDown.Height - this.lbl_Freq_Text.Height) / 2);
+      this.pic_btn_freq.Width = GetInt(this.pnl_Type_DropDown.Width * 25.0 / 100.0);
       this.pic_btn_freq.Height = this.pic_btn_freq.Width;
-      this.pic_btn_freq.Location = new Point(GetInt((double) this.pnl_Type_DropDown.Width * 72.0 / 100.0), (this.pnl_Type_DropDown.Height - this.pic_btn_freq.Height) / 2);
+      this.pic_btn_freq.Location = new Point(GetInt(this.pnl_Type_DropDown.Width * 72.0 / 100.0), (this.pnl_Type_DropDown.Height - this.pic_btn_freq.Height) / 2);
     }
 
     private void DrowItem_Type_VisibleChanged(object sender, EventArgs e)
     {
       if (this.DrowItem_Type.Visible)
         return;
-      this.Ctrl_LostFocus((object) this.pic_btn_freq, (EventArgs) null);
+      this.Ctrl_LostFocus(this.pic_btn_freq, null);
     }
 
     private void DrowItem_Type_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
@@ -386,19 +386,19 @@ namespace Ixdenex.app.View.SimpleView
 
     private void PeqSetView2_SizeChanged(object sender, EventArgs e)
     {
-      this.panel1.Width = GetInt((double) this.Width * this._width);
+      this.panel1.Width = GetInt(this.Width * this._width);
       this.panel1.Height = GetInt((double) this.Height * BaseView.Rate_height);
-      this.panel1.Location = new Point(GetInt((double) this.Width * this._LocationX), GetInt((double) this.Height * BaseView.Rate_locationY));
-      foreach (Control control in (ArrangedElementCollection) this.panel1.Controls)
+      this.panel1.Location = new Point(GetInt(this.Width * this._LocationX), GetInt((double) this.Height * BaseView.Rate_locationY));
+      foreach (Control control in this.panel1.Controls)
       {
         double[] keyValuePairsRate = this.keyValuePairs_Rate[control.Name];
-        control.Location = new Point(GetInt((double) this.Width * keyValuePairsRate[0]), GetInt((double) this.Height * keyValuePairsRate[1]));
-        int num1 = GetInt((double) this.Width * keyValuePairsRate[2]);
-        int num2 = GetInt((double) this.Height * keyValuePairsRate[3]);
+        control.Location = new Point(GetInt(this.Width * keyValuePairsRate[0]), GetInt(this.Height * keyValuePairsRate[1]));
+        int width = GetInt(this.Width * keyValuePairsRate[2]);
+        int height = GetInt(this.Height * keyValuePairsRate[3]);
         if (control is PictureBox && !control.Name.Equals(this.pic_enable.Name) && !control.Name.Equals(this.pic_disable.Name) || this.isCurrEQIndexLabel(control))
         {
-          control.Width = Math.Min(num1, num2);
-          control.Height = Math.Min(num1, num2);
+          control.Width = Math.Min(width, height);
+          control.Height = Math.Min(width, height);
         }
         else if (control.Name.Equals(this.pnl_Type_DropDown.Name))
         {
@@ -407,8 +407,8 @@ namespace Ixdenex.app.View.SimpleView
         }
         else
         {
-          control.Width = num1;
-          control.Height = num2;
+          control.Width = width;
+          control.Height = height;
         }
         if (!control.Name.Equals(this.peqDiagram_out.Name) && control.Width > 0 && control.Height > 0)
         {
@@ -425,7 +425,7 @@ namespace Ixdenex.app.View.SimpleView
     {
       get
       {
-        return (IViewData) this._eqViewData;
+        return this._eqViewData;
       }
       set
       {
@@ -458,11 +458,11 @@ namespace Ixdenex.app.View.SimpleView
       this._eqViewData.EqParam.FlattenAll.PropertyChanged -= new PropertyChangedEventHandler(this.FlattenAll_PropertyChanged);
       this._eqViewData.EqParam.ByPassAll.PropertyChanged -= new PropertyChangedEventHandler(this.ByPassAll_PropertyChanged);
       this.peqDiagram_out.PeqParam = this._eqViewData.EqParam;
-      this.checkedButton_ByPassAll.Value = (INotifyValue) this._eqViewData.EqParam.ByPassAll;
-      this.checkedButton_FlattenAll.Value = (INotifyValue) this._eqViewData.EqParam.FlattenAll;
+      this.checkedButton_ByPassAll.Value = this._eqViewData.EqParam.ByPassAll;
+      this.checkedButton_FlattenAll.Value = this._eqViewData.EqParam.FlattenAll;
       for (int index = 0; index < this._eqViewData.EqParam.EQFilter.Count; ++index)
       {
-        this._checkedButtonBypass[index].Value = (INotifyValue) this._eqViewData.EqParam.EQFilter[index].ByPass;
+        this._checkedButtonBypass[index].Value = this._eqViewData.EqParam.EQFilter[index].ByPass;
         this._eqViewData.EqParam.EQFilter[index].QValue.PropertyChanged -= new PropertyChangedEventHandler(this.Value_Changed);
         this._eqViewData.EqParam.EQFilter[index].SubType.PropertyChanged -= new PropertyChangedEventHandler(this.SubValue_Changed);
         this._eqViewData.EqParam.EQFilter[index].QValue.PropertyChanged += new PropertyChangedEventHandler(this.Value_Changed);
@@ -472,16 +472,16 @@ namespace Ixdenex.app.View.SimpleView
         this.checkedButton_ByPassAll.MyText = BaseView.g_rs_man.GetString("PEQ_View_All", BaseView.g_cul);
       else
         this.checkedButton_ByPassAll.MyText = BaseView.g_rs_man.GetString("CompressView_ByPass_UnChecked", BaseView.g_cul);
-      this.txt_Freq.Text = ((double) this._eqViewData.EqParam.EQFilter[this.peqDiagram_out.CurrentEQIndex].Freq.Value / 10.0).ToString("f1");
-      this.txt_gain.Text = ((double) this._eqViewData.EqParam.EQFilter[this.peqDiagram_out.CurrentEQIndex].Gain.Value / 10.0).ToString("f1");
-      this.txt_oct.Text = ((double) this._eqViewData.EqParam.EQFilter[this.peqDiagram_out.CurrentEQIndex].QValue.Value / 100.0).ToString("f2");
-      this.levelTrackBar_Freq.Value = (INotifyValue) this._eqViewData.EqParam.EQFilter[this.peqDiagram_out.CurrentEQIndex].Freq;
-      this.levelTrackBar_Gain.Value = (INotifyValue) this._eqViewData.EqParam.EQFilter[this.peqDiagram_out.CurrentEQIndex].Gain;
-      this.levelTrackBar_Oct.Value = (INotifyValue) this._eqViewData.EqParam.EQFilter[this.peqDiagram_out.CurrentEQIndex].QValue;
+      this.txt_Freq.Text = (this._eqViewData.EqParam.EQFilter[this.peqDiagram_out.CurrentEQIndex].Freq.Value / 10.0).ToString("f1");
+      this.txt_gain.Text = (this._eqViewData.EqParam.EQFilter[this.peqDiagram_out.CurrentEQIndex].Gain.Value / 10.0).ToString("f1");
+      this.txt_oct.Text = (this._eqViewData.EqParam.EQFilter[this.peqDiagram_out.CurrentEQIndex].QValue.Value / 100.0).ToString("f2");
+      this.levelTrackBar_Freq.Value = this._eqViewData.EqParam.EQFilter[this.peqDiagram_out.CurrentEQIndex].Freq;
+      this.levelTrackBar_Gain.Value = this._eqViewData.EqParam.EQFilter[this.peqDiagram_out.CurrentEQIndex].Gain;
+      this.levelTrackBar_Oct.Value = this._eqViewData.EqParam.EQFilter[this.peqDiagram_out.CurrentEQIndex].QValue;
       this.peqDiagram_out.CurrentEQIndexChanged += new EventHandler(this.peqDiagram_CurrentEQIndexChanged);
       this._eqViewData.EqParam.FlattenAll.PropertyChanged += new PropertyChangedEventHandler(this.FlattenAll_PropertyChanged);
       this._eqViewData.EqParam.ByPassAll.PropertyChanged += new PropertyChangedEventHandler(this.ByPassAll_PropertyChanged);
-      this.peqDiagram_CurrentEQIndexChanged((object) null, (EventArgs) null);
+      this.peqDiagram_CurrentEQIndexChanged(null, null);
     }
 
     private void ByPassAll_PropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -500,9 +500,9 @@ namespace Ixdenex.app.View.SimpleView
 
     private bool isCurrEQIndexLabel(Control control)
     {
-      foreach (Control control1 in this._labelsEqIndex)
+      foreach (Control label in this._labelsEqIndex)
       {
-        if (control.Name == control1.Name)
+        if (control.Name == label.Name)
           return true;
       }
       return false;
@@ -514,7 +514,7 @@ namespace Ixdenex.app.View.SimpleView
 
     private void Value_Changed(object sender, PropertyChangedEventArgs e)
     {
-      this.txt_oct.Text = ((double) this._eqViewData.EqParam.EQFilter[this.peqDiagram_out.CurrentEQIndex].QValue.Value / 100.0).ToString("f2");
+      this.txt_oct.Text = (this._eqViewData.EqParam.EQFilter[this.peqDiagram_out.CurrentEQIndex].QValue.Value / 100.0).ToString("f2");
     }
 
     protected override void OnPaint(PaintEventArgs e)
@@ -524,8 +524,8 @@ namespace Ixdenex.app.View.SimpleView
       graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
       graphics.CompositingQuality = CompositingQuality.HighQuality;
       using (SolidBrush brush = new SolidBrush(ColorTranslator.FromHtml("#424b54")))
-      using (GraphicsPath path = UserControlBaseBackground.SetWindowRegion(GetInt((double) this.Width * this._LocationX), GetInt((double) this.Height * BaseView.Rate_locationY), GetInt((double) this.Width * this._width), GetInt((double) this.Height * BaseView.Rate_height), 10))
-        graphics.FillPath((Brush) brush, path);
+      using (GraphicsPath path = UserControlBaseBackground.SetWindowRegion(GetInt(this.Width * this._LocationX), GetInt((double) this.Height * BaseView.Rate_locationY), GetInt(this.Width * this._width), GetInt((double) this.Height * BaseView.Rate_height), 10))
+        graphics.FillPath(brush, path);
     }
   }
 }
