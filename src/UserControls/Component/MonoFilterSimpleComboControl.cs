@@ -107,7 +107,7 @@ namespace Ixdenex.app.UserControls.Component
 
                 //解除类型与阶数绑定
                 NotifyValueBinding.UnBindingRadio(MonoFilterParam.FType, radioCheckButton1_ButterWorth, radioCheckButton2_Bessel, radioCheckButton3_Linkwitz);
-                NotifyValueBinding.UnBindingRadio((INotifyValue) MonoFilterParam.FOrder, radioCheckButton4, radioCheckButton5,
+                NotifyValueBinding.UnBindingRadio(MonoFilterParam.FOrder, radioCheckButton4, radioCheckButton5,
                                                  radioCheckButton6, radioCheckButton7, radioCheckButton8, radioCheckButton9,
                                                  radioCheckButton10, radioCheckButton11);
             }
