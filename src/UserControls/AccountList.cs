@@ -265,7 +265,7 @@ namespace Ixdenex.app.UserControls
                 }
                 if (itemCtrl is Label && itemCtrl.Width > 0 && itemCtrl.Height > 0)
                 {
-                    itemCtrl.Font = new System.Drawing.Font(CtrlBase._FontStyle, CtrlBase._fontSize, System.Drawing.FontStyle.Regular);
+                    itemCtrl.Font = BaseView.TextFont;
                 }
             }
         }

@@ -324,8 +324,8 @@ namespace Ixdenex.app.UserControls
             lbl_type.Bounds = new Rectangle(6, this.Height / 2, Math.Max(this.Width - mark - 16, 1), Math.Max(this.Height / 2 - 4, 1));
             pic_connect.Bounds = new Rectangle(this.Width - mark - 6, 4, mark, mark);
             pic_del.Bounds = new Rectangle(this.Width - mark - 6, this.Height - mark - 4, mark, mark);
-            lbl_name.Font = new Font(_FontStyle, _fontSize, FontStyle.Bold);
-            lbl_type.Font = new Font(_FontStyle, _fontSize, FontStyle.Regular);
+            lbl_name.Font = BaseView.BoldTextFont;
+            lbl_type.Font = BaseView.TextFont;
         }
         #endregion
 

@@ -157,7 +157,7 @@ namespace Ixdenex.app.UserControls
             {
                 if (block.Width > 0 && block.Height > 0)
                 {
-                    block.Font = new Font(_FontStyle, _fontSize);
+                    block.Font = View.SimpleView.BaseView.TextFont;
                 }
             }
             this.Invalidate();

@@ -559,7 +559,7 @@ namespace Ixdenex.app.UserControls
                     ctrls.Location = new System.Drawing.Point(lbl_chn.Left + (lbl_chn.Width - ctrls.Width) / 2, GetInt(ctr.Height * values[1]));
 
                 }
-                ctrls.Font = new System.Drawing.Font(_FontStyle, _fontSize, System.Drawing.FontStyle.Regular);
+                ctrls.Font = BaseView.TextFont;
             }
             myTextBox_Gain.Location = new System.Drawing.Point(chk_mute.Location.X, myTextBox_Gain.Location.Y);
             lbl_db.Height = myTextBox_Gain.Height;

@@ -193,7 +193,7 @@ namespace Ixdenex.app.UserControls
                 ctl.Location = new Point(this.Width * initMsg._Location.X / _Width, this.Height * initMsg._Location.Y / _Height);
                 ctl.Width = this.Width * initMsg._width / _Width;
                 ctl.Height = this.Height * initMsg._height / _Height;
-                ctl.Font = new Font(_FontStyle, _fontSize);
+                ctl.Font = BaseView.TextFont;
             }
 
 

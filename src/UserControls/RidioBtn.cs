@@ -309,11 +309,11 @@ namespace Ixdenex.app.UserControls
             // nonzero width.
             if (chkbtn_dante.Width > 0)
             {
-                chkbtn_dante.Font = new System.Drawing.Font(_FontStyle, _fontSize);
+                chkbtn_dante.Font = BaseView.TextFont;
             }
             if (chkbtn_In.Width > 0)
             {
-                chkbtn_In.Font = new System.Drawing.Font(_FontStyle, _fontSize);
+                chkbtn_In.Font = BaseView.TextFont;
             }
         }
     }

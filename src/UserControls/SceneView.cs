@@ -930,7 +930,7 @@ namespace Ixdenex.app.UserControls
                 ctrl.Location = new Point(GetInt(Width * loctionRate[0]), GetInt(Height * loctionRate[1]));
                 ctrl.Width = GetInt(Width * loctionRate[2]);
                 ctrl.Height = GetInt(Height * loctionRate[3]);
-                ctrl.Font = new Font(_FontStyle, _fontSize, FontStyle.Regular);
+                ctrl.Font = BaseView.TextFont;
             }
         }
         #endregion

@@ -359,7 +359,7 @@ namespace Ixdenex.app.UserControls
 
                         if (c1.Width > 0 && c1.Height > 0 && ctr.Name.Equals(this.pnl_title.Name))
                         {
-                            c1.Font = new Font(_FontStyle, _fontSize);
+                            c1.Font = Ixdenex.app.View.SimpleView.BaseView.TextFont;
                         }
                     }
 

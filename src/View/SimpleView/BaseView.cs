@@ -34,6 +34,10 @@ namespace Ixdenex.app.View.SimpleView
         public static string _FontStyle = "微软雅黑";
         public static float _fontSize = 9.5f;
         public static float title_fontSize = 12;
+        /// <summary>The fonts that the resize handlers give their controls, made once so that no resize makes a new font.</summary>
+        public static readonly Font TextFont = new Font(_FontStyle, _fontSize, FontStyle.Regular);
+        public static readonly Font BoldTextFont = new Font(_FontStyle, _fontSize, FontStyle.Bold);
+        public static readonly Font TitleFont = new Font(_FontStyle, title_fontSize, FontStyle.Bold);
         public static Color title_color = ColorTranslator.FromHtml("#fffebc");
 
         public const int OutChnCount = 8;

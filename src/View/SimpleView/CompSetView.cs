@@ -800,11 +800,11 @@ namespace Ixdenex.app.View.SimpleView
 
                 if (item_control.Name == lbl_comp_Text.Name)
                 {
-                    item_control.Font = new Font(BaseView._FontStyle, BaseView.title_fontSize, FontStyle.Bold);
+                    item_control.Font = BaseView.TitleFont;
                 }
                 else if (item_control is TextBox)
                 {
-                    item_control.Font = new Font(BaseView._FontStyle, BaseView._fontSize, FontStyle.Regular);
+                    item_control.Font = BaseView.TextFont;
                 }
             }
             lbl_GR.Left += levelDisplay_GR.MarkWidth;//解决有标尺偏移现象

@@ -249,11 +249,11 @@ namespace Ixdenex.app.View.SimpleView
                 }
                 if (c.Name == lbl_expander_Text.Name)
                 {
-                    c.Font = new Font(_FontStyle, title_fontSize, FontStyle.Bold);
+                    c.Font = TitleFont;
                 }
                 else if (c is TextBox)
                 {
-                    c.Font = new Font(_FontStyle, _fontSize, FontStyle.Regular);
+                    c.Font = TextFont;
                 }
             }
             lbl_GR.Left += levelDisplay_GR.MarkWidth;

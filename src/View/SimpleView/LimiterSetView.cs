@@ -246,9 +246,9 @@ namespace Ixdenex.app.View.SimpleView
 
                 if(ctrl.Name==lbl_limiter.Name)
                 {
-                    ctrl.Font = new Font(_FontStyle, title_fontSize, FontStyle.Bold);
+                    ctrl.Font = TitleFont;
                 }else if (ctrl is TextBox)
-                    ctrl.Font = new Font(_FontStyle, _fontSize, FontStyle.Regular);
+                    ctrl.Font = TextFont;
             }
             lbl_GR.Left += levelDisplay_GR.MarkWidth;
         }

@@ -501,11 +501,11 @@ namespace Ixdenex.app.View.SimpleView
             pnl_mix.Location = new Point(GetInt(this.Width * Mix_LocationX), GetInt(this.Height * Rate_locationY));
 
             if (lbl_mix.Width > 0 && lbl_mix.Height > 0)//标题在启动界面为0 处理SizeChanged事件
-                lbl_mix.Font = new Font(_FontStyle, title_fontSize, FontStyle.Bold);
+                lbl_mix.Font = TitleFont;
 
             //输出区域
             if (lbl_out.Width > 0 && lbl_out.Height > 0)
-                lbl_out.Font = new Font(_FontStyle, title_fontSize, FontStyle.Bold);
+                lbl_out.Font = TitleFont;
             pnl_output.Location = new Point(pnl_mix.Right, GetInt(this.Height * Rate_locationY));
             pnl_output.Width = GetInt(this.Width * Out_width);
             pnl_output.Height = GetInt(this.Height * Rate_height);

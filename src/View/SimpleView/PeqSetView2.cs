@@ -413,9 +413,9 @@ namespace Ixdenex.app.View.SimpleView
         if (!control.Name.Equals(this.peqDiagram_out.Name) && control.Width > 0 && control.Height > 0)
         {
           if (control.Name == this.lbl_peq.Name)
-            control.Font = new Font(BaseView._FontStyle, BaseView.title_fontSize, FontStyle.Bold);
+            control.Font = BaseView.TitleFont;
           else
-            control.Font = new Font(BaseView._FontStyle, BaseView._fontSize, FontStyle.Regular);
+            control.Font = BaseView.TextFont;
         }
       }
       this.DrowItem_Type.Width = this.pnl_Type_DropDown.Width - 2;

@@ -212,7 +212,7 @@ namespace Ixdenex.app.View.SimpleView
 
                 if (ctrl.Name == lbl_xover.Name && ctrl.Width > 0 && ctrl.Height > 0)
                 {
-                    ctrl.Font = new Font(_FontStyle, title_fontSize, FontStyle.Bold);
+                    ctrl.Font = TitleFont;
                 }
             }
         }
