@@ -20,7 +20,6 @@ namespace Ixdenex.app.UserControls
         private List<Label> In_labels;
         private List<Label> Out_labels;
         private List<CheckedButton> _func_chn;
-        private Font _viewFont;
         public static EventHandler EventHandler_ChannelFunction;
 
         private System.ComponentModel.IContainer components;
@@ -316,10 +315,6 @@ namespace Ixdenex.app.UserControls
 
         private void GangingView_SizeChanged(object sender, EventArgs e)
         {
-            if (_viewFont == null)
-            {
-                _viewFont = new Font(_FontStyle, _fontSize, FontStyle.Regular);
-            }
             foreach (Object obj in Controls)
             {
                 Control control = obj as Control;
@@ -336,7 +331,7 @@ namespace Ixdenex.app.UserControls
                 {
                     control.Width = control.Height;
                 }
-                control.Font = _viewFont;
+                control.Font = View.SimpleView.BaseView.TextFont;
             }
         }
 

@@ -27,7 +27,6 @@ namespace Ixdenex.app.UserControls
         /// A selected scene keeps its background when another scene is clicked.
         /// </summary>
         public bool isSelect;
-        private Font _sceneFont;
         public SceneEx()
         {
             InitializeComponent();
@@ -102,14 +101,10 @@ namespace Ixdenex.app.UserControls
             this.lbl_scene.Width = this.Width;
             this.lbl_scene.Height = this.Height;
             this.lbl_scene.Location = new Point(0, 0);
-            // The font is rebuilt only while the control has a nonzero size.
+            // The font is set only while the control has a nonzero size.
             if (this.Height > 0 && this.Width > 0)
             {
-                if (_sceneFont == null)
-                {
-                    _sceneFont = new Font(_FontStyle, _fontSize, FontStyle.Regular);
-                }
-                lbl_scene.Font = _sceneFont;
+                lbl_scene.Font = BaseView.TextFont;
             }
         }
     }

@@ -27,8 +27,6 @@ namespace Ixdenex.app.View.SimpleView
 
         private Dictionary<string, float[]> keyValuePairs_Rate = new Dictionary<string, float[]>();
 
-        private Font gainTitleFont;
-
         int startX = 17;
         int startY = 42;
 
@@ -88,11 +86,7 @@ namespace Ixdenex.app.View.SimpleView
                 control.Height = GetInt((float)this.Height * array[3]);
                 if (control.Name.Equals(this.lbl_Gain.Name) && control.Width > 0 && control.Height > 0)
                 {
-                    if (this.gainTitleFont == null)
-                    {
-                        this.gainTitleFont = new Font(BaseView._FontStyle, BaseView.title_fontSize, System.Drawing.FontStyle.Bold);
-                    }
-                    control.Font = this.gainTitleFont;
+                    control.Font = BaseView.TitleFont;
                 }
             }
         }

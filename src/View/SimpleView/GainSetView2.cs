@@ -88,7 +88,7 @@ namespace Ixdenex.app.View.SimpleView
                 if (control.Name.Equals(this.lbl_Gain.Name) && control.Width > 0 && control.Height > 0)
                 {
                     Font oldFont = control.Font;
-                    control.Font = new Font(BaseView._FontStyle, BaseView.title_fontSize, System.Drawing.FontStyle.Bold);
+                    control.Font = BaseView.TitleFont;
                     if (oldFont != null && !object.ReferenceEquals(oldFont, this.pnl_gains.Font) && !object.ReferenceEquals(oldFont, control.Font))
                     {
                         oldFont.Dispose();

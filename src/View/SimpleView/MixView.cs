@@ -584,7 +584,7 @@ namespace Ixdenex.app.View.SimpleView
                             (c as Label).Location = new Point((ctrl as Control).Width - (c as Label).Width,
                                 ((ctrl as Control).Height - (c as Label).Height) / 2);
                             Font oldFont = (c as Label).Font;
-                            (c as Label).Font = new Font(_FontStyle, _fontSize, FontStyle.Regular);
+                            (c as Label).Font = TextFont;
                             if (!ReferenceEquals(oldFont, (c as Label).Font))
                             {
                                 oldFont.Dispose();

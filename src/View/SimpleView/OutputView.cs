@@ -204,11 +204,6 @@ namespace Ixdenex.app.View.SimpleView
             DevManager.ChnMuteEvent -= DevManager_ChnMuteEvent;
             DevManager.MeterLeverEvent -= DevManager_MeterLeverEvent;
             LimiterSetView.EventHandler_GR_PropertyChanged -= EventHandler_GR_PropertyChanged;
-            if (_childFont != null)
-            {
-                _childFont.Dispose();
-                _childFont = null;
-            }
         }
 
         void EventHandler_GR_PropertyChanged(object sender, EventArgs e)
@@ -346,13 +341,8 @@ namespace Ixdenex.app.View.SimpleView
         {
 
         }
-        private Font _childFont;
         private void OutputView_SizeChanged(object sender, EventArgs e)
         {
-            if (_childFont == null)
-            {
-                _childFont = new Font(_FontStyle, _fontSize);
-            }
             foreach (var item in Controls)
             {
                 Control c = item as Control;
@@ -378,7 +368,7 @@ namespace Ixdenex.app.View.SimpleView
                     c.Height = h;
                 }
 
-                c.Font = _childFont;
+                c.Font = TextFont;
 
             }
         }
