@@ -36,8 +36,7 @@ namespace Ixdenex.Tests
             Ui(() => notice.Close());
             Assert.True(Ui(() => BaseConfigView.isLock && !menu.Enabled), "a wrong PIN keeps the window locked");
 
-            Post(() => Call(Main, "Pic_MouseDown", Field<PictureBox>(Main, "pic_lock"), LeftClick));
-            LockWinForm form = Dialog<LockWinForm>();
+            LockWinForm form = OpenUnlock();
             Post(() => Call(form, "txt_pwd_KeyPress", Field<TextBox>(form, "txt_pwd"), new KeyPressEventArgs('a')));
             Assert.True(Ui(() => form.Visible && form.DialogResult == DialogResult.None), "a letter typed into the PIN box leaves the dialog open");
             Ui(() => form.Close());
@@ -185,10 +184,15 @@ namespace Ixdenex.Tests
             Assert.True(Ui(() => Main.Visible), "answering no keeps the window");
         }
 
-        private static void Unlock(string account, string pin)
+        private static LockWinForm OpenUnlock()
         {
             Post(() => Call(Main, "Pic_MouseDown", Field<PictureBox>(Main, "pic_lock"), LeftClick));
-            LockWinForm form = Dialog<LockWinForm>();
+            return Dialog<LockWinForm>();
+        }
+
+        private static void Unlock(string account, string pin)
+        {
+            LockWinForm form = OpenUnlock();
             Ui(() =>
             {
                 Field<TextBox>(form, "txt_oldpwd").Text = account;
