@@ -2537,7 +2537,7 @@ namespace Ixdenex.app
                     }
                     else
                     {
-                        this.Text = texts[2];
+                        this.Text = texts.Length > 2 ? texts[2] : rs.GetString("loudspeaker", cult);
                     }
                 }
                 else

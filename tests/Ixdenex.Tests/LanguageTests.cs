@@ -57,6 +57,18 @@ namespace Ixdenex.Tests
                 Assert.Equal(file, Ui(() => Field<ToolStripMenuItem>(Main, "menu_file").Text));
                 Assert.Equal(title, Ui(() => Main.Text));
                 Assert.Equal(lang, Ui(Saved));
+                // A title of two parts (Simplified Chinese, English) leaves Traditional Chinese the program's own title.
+                string full = Ui(() => DeviceConfig.SysConfig.TitleBarText);
+                Ui(() => DeviceConfig.SysConfig.TitleBarText = full.Substring(0, full.LastIndexOf(',')));
+                try
+                {
+                    Call(Main, "InitLang", lang);
+                    Assert.Equal(lang == MainForm.cht ? Text("loudspeaker") : title, Ui(() => Main.Text));
+                }
+                finally
+                {
+                    Ui(() => DeviceConfig.SysConfig.TitleBarText = full);
+                }
                 Post(() => Field<ToolStripMenuItem>(Main, "menu_file_quit").PerformClick());
                 NoticeForm2 notice = Dialog<NoticeForm2>();
                 Assert.Equal(exit, Ui(() => Field<Label>(notice, "lbl_content").Text));
