@@ -1145,13 +1145,14 @@ namespace Ixdenex.app
 
         /// <summary>
         /// Sends the image chunk by chunk. sender is the chunk index to start from as a boxed
-        /// ushort, or null to start at 0. A device reply in state 0 calls this again with the
-        /// position it reports, which restarts the loop from that chunk.
+        /// ushort, or null to start at 0. A device reply in state 0 calls this again on a new thread
+        /// with the position it reports, which restarts the loop from that chunk and stops the old one.
         /// </summary>
         private void EventHandler_UpGrading(object sender, EventArgs e)
         {
             if (UpGradeByte != null)
             {
+                int run = Interlocked.Increment(ref upgradeRun);
                 int dataPack = 0;
                 int count = 0;
                 int remaining = 0;
@@ -1177,10 +1178,10 @@ namespace Ixdenex.app
 
                     // Each send is followed by a 40 ms pause on the calling thread, and the loop
                     // leaves early once isUpgradeSuccess is set by success, failure, timeout, quit
-                    // or close.
+                    // or close, or once a newer loop has started.
                     for (int i = pos; i < count; i++)
                     {
-                        if (isUpgradeSuccess)
+                        if (isUpgradeSuccess || run != upgradeRun)
                         {
                             return;
                         }
@@ -1194,9 +1195,12 @@ namespace Ixdenex.app
                 if (!isUpgradeSuccess)
                 {
                     Thread.Sleep(2000);
-                    // The loop runs on the dialog's worker thread; closing it and the notice
-                    // belong to the window's thread.
-                    this.Invoke((MethodInvoker)isTimeOut);
+                    // The loop runs on a worker thread; closing the dialog and the notice belong
+                    // to the window's thread. Only the newest loop declares a timeout.
+                    if (run == upgradeRun)
+                    {
+                        this.Invoke((MethodInvoker)isTimeOut);
+                    }
                 }
             }
         }
@@ -1273,7 +1277,7 @@ namespace Ixdenex.app
                 // State 0 acknowledges a chunk and carries the position to continue from; 2 means
                 // success and 3 means failure; any other state is ignored.
                 case 0://应答0,成功2,失败3
-                    EventHandler_UpGrading(dataConfig.postion, null);
+                    new Thread(() => EventHandler_UpGrading(dataConfig.postion, null)).Start();
                     break;
                 case 2:
                     // Setting the flag stops any loop still sending before the dialog is closed.
@@ -2459,6 +2463,11 @@ namespace Ixdenex.app
         /// success, failure, timeout, quit and form closing.
         /// </summary>
         public static bool isUpgradeSuccess = false;
+
+        /// <summary>
+        /// Counts the send loops started; a loop stops once a newer one has started.
+        /// </summary>
+        private static int upgradeRun;
 
         #region Windows 关闭 导出配置文件
 

@@ -166,6 +166,12 @@ namespace Ixdenex.Tests
             }
             // 2500 bytes arrive as chunks 0, 1 and 2 of 1024 bytes.
             Assert.Equal(new[] { 2, 2500, 2 }, new[] { (int)reply.grateState, reply.filesize, reply.postion });
+            // A reply in state 0 while chunks are still being sent resumes from its chunk, once.
+            Assert.Equal(Text("Upgrade_OK"), Upgrade(upgrade, 40 * 1024, () =>
+            {
+                System.Threading.Thread.Sleep(300);
+                DevManager.OnReceived(DataPack.Pack((ushort)CmdCode.Upgrade, new Protocal.DeviceUpgrate { Index_ID = 1, postion = 1 }.ToBytes()));
+            }));
             Assert.Equal(Text("Upgrade_Failed"), Upgrade(upgrade, 0));
         }
 
@@ -255,12 +261,13 @@ namespace Ixdenex.Tests
         }
 
         /// <summary>Runs Tools › Upgrade with a .bin file of the size given; returns the notice it ends with.</summary>
-        private static string Upgrade(ToolStripMenuItem upgrade, int size)
+        private static string Upgrade(ToolStripMenuItem upgrade, int size, Action whileSending = null)
         {
             string file = Path.Combine(Path.GetTempPath(), "mainjobs-" + size + ".bin");
             File.WriteAllBytes(file, Enumerable.Range(0, size).Select(i => (byte)i).ToArray());
             Post(() => upgrade.PerformClick());
             ChooseFile(file);
+            whileSending?.Invoke();
             NoticeForm notice = Dialog<NoticeForm>(10000);
             string content = Field<string>(notice, "content");
             Ui(() => notice.Close());
