@@ -74,8 +74,8 @@ namespace Ixdenex.app.View.SimpleView
 			if (MeterValue != null)
 			{
 				cloneNew.Paste(this);
-				cloneNew.ChanNumber = ChanNumber;
 			}
+			cloneNew.ChanNumber = ChanNumber;
 
 
 			if (ChanGain != null)

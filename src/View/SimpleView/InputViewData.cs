@@ -63,8 +63,8 @@ namespace Ixdenex.app.View.SimpleView
 			if (MeterValue != null)
 			{
 				cloneNew.MeterValue = MeterValue.Clone() as NotifyValue<float>;
-				cloneNew.ChanNumber = ChanNumber;
 			}
+			cloneNew.ChanNumber = ChanNumber;
 
 			cloneNew.IsPreMeter = IsPreMeter.Clone() as NotifyValue<bool>;
 			if (ChanGain != null)
