@@ -91,8 +91,6 @@ namespace Ixdenex.app.UserControls
             EncoderParameter encoderParam = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, quality);
             encoderParams.Param[0] = encoderParam;
 
-            img.Dispose();
-
             return outBmp;
         }
 
