@@ -166,7 +166,7 @@ namespace Ixdenex.Tests
             }
             // 2500 bytes arrive as chunks 0, 1 and 2 of 1024 bytes.
             Assert.Equal(new[] { 2, 2500, 2 }, new[] { (int)reply.grateState, reply.filesize, reply.postion });
-            // A reply in state 0 while chunks are still being sent resumes from its chunk, once.
+            // A reply in state 0 while chunks are still being sent resumes from its chunk, and the upgrade still ends in success.
             Assert.Equal(Text("Upgrade_OK"), Upgrade(upgrade, 40 * 1024, () =>
             {
                 System.Threading.Thread.Sleep(300);
